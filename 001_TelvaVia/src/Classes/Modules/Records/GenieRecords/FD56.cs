@@ -1,0 +1,106 @@
+namespace TelvaVia.Classes.Modules.Records.GenieRecords
+{
+    using TelvaVia.Common;
+    using TelvaVia.Interfaces;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    /// <summary>
+    /// Defines the <see cref="FD56" />.
+    /// </summary>
+    public class FD56 : Record, IRecord
+    {
+        /// <summary>
+        /// Class Name
+        /// </summary>
+        private const byte ClassName = 0xFD;
+
+        /// <summary>
+        /// Class Code
+        /// </summary>
+        private const byte ClassCode = 0x56;
+
+        /// <summary>
+        /// Defines the Data.
+        /// </summary>
+        public List<byte> Data = new List<byte>();
+
+        #region Methods
+
+        /// <summary>
+        /// Gets the bytes for the record.
+        /// </summary>
+        /// <param name="blockNumber">Defines the blockNumber.</param>
+        /// <returns>Returns byte array.</returns>
+        public byte[] ToBytes(int blockNumber)
+        {
+            // Data holds the whole raw record including the class bytes and length, so it is
+            // written back unchanged.
+            ByteArray.Clear();
+
+            foreach (byte b in this.Data)
+            {
+                ByteArray.Add(b);
+            }
+
+            return ByteArray.ToArray();
+        }
+
+        /// <summary>
+        /// Reads data from a file read stream.
+        /// </summary>
+        /// <param name="reader">Defines the reader.</param>
+        /// <param name="recordLength">Defines the recordLength.</param>
+        /// <returns>Returns boolean value.</returns>
+        public bool Read(IReader reader, int recordLength)
+        {
+            for (int i = 0; i < recordLength; i++)
+            {
+                // Indexes into Data without adding, so this only works when Data already holds at
+                // least recordLength bytes.
+                Data[i] = reader.ReadByte();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The Read2.
+        /// </summary>
+        /// <param name="reader">The reader<see cref="IReader"/>.</param>
+        /// <param name="recordLength">The recordLength<see cref="int"/>.</param>
+        /// <param name="classcode">The classcode<see cref="byte"/>.</param>
+        /// <param name="classname">The classname<see cref="byte"/>.</param>
+        /// <param name="byte3">The byte3<see cref="byte"/>.</param>
+        /// <param name="byte4">The byte4<see cref="byte"/>.</param>
+        /// <returns>The <see cref="bool"/>.</returns>
+        public bool Read2(IReader reader, int recordLength, byte classcode, byte classname, byte byte3, byte byte4)
+        {
+            // Stores the header bytes in file order, class name before class code, although the
+            // parameters list class code first.
+            Data.Add(classname);
+            Data.Add(classcode);
+            Data.Add(byte3);
+            Data.Add(byte4);
+
+
+            // Appends the payload after the four header bytes so ToBytes reproduces the record as
+            // read.
+            for (int i = 0; i < recordLength; i++)
+            {
+                Data.Add(reader.ReadByte());
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Method to get the string representation of the record data.
+        /// </summary>
+        /// <returns>Returns string.</returns>
+        public override string ToString()
+        {
+            return string.Format("Data = {0}", this.Data);
+        }
+
+        #endregion
+    }
+}

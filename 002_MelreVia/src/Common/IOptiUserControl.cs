@@ -1,0 +1,61 @@
+using System.Windows.Forms;
+using MelreVia.Core;
+using TelvaVia.Classes;
+
+namespace MelreVia.Common
+{
+    /// <summary>
+    /// Solid starts at 1, so default(eLineStyle) is 0 and matches no named style.
+    /// </summary>
+    public enum eLineStyle
+    {
+        Solid = 1,
+        Dash,
+        Dot,
+        DashDot
+    }
+
+    public enum eLineThickness
+    {
+        Small = 1,
+        Medium,
+        Large
+    }
+
+    public enum eGraphOptions
+    {
+        Amplification = 0,
+        AmpRate,
+        Anneal,
+        AnnealDerivative,
+        Notes,
+        TabPageChange,
+        InvertButton
+    }
+
+    public enum eGraphTypes
+    {
+        /// <summary>
+        /// Invalid is -1, so Temperature is 0 and each later kind counts up from there.
+        /// </summary>
+        Invalid = -1,
+        Temperature,
+        Isothermal,
+        AmpRate,
+        Anneal,
+        AnnealDerivative,
+        Results
+    }
+
+    public delegate void OpenProfileFile(string FileName);
+
+    public interface IOptiUserControl
+    {
+        event CreateRunWindowHandler OnCreateRunWindow;
+        event OpenProfileFile OnCreateProfileWindow;
+        /// <summary>
+        /// Init takes both the instrument and the experiment results in one call.
+        /// </summary>
+        void Init(GenieInstrument inst, ExptResults exptResults);
+    }
+}
