@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.IO.Ports;
+using System.Threading;
 
 namespace GalreFen {
     /// <summary>
@@ -15,6 +16,9 @@ namespace GalreFen {
         public event EventHandler ConnectStatusChanged;
 
         private readonly SerialPort port;
+        private readonly object readLock = new object();
+        private const int PollPeriod = 50;
+        private Timer pollTimer;
 
         public SerialCom(string COMPort, int baud, Parity parity, StopBits stop) {
             // Data bits are always 8; only parity and stop bits are configurable.
@@ -53,6 +57,9 @@ namespace GalreFen {
         }
 
         private void CheckDataRecd() {
+            // The poll, the port event and Send may all read at once; one at a time keeps the
+            // chunks in order.
+            lock (readLock) {
             try {
                 // Drains until empty. Each pass raises DataReceived with whatever was buffered at
                 // that moment, so one reply may arrive split across several chunks.
@@ -70,6 +77,16 @@ namespace GalreFen {
                 Disconnect();
                 throw ex;
             }
+            }
+        }
+
+        /// <summary>
+        /// Mono never raises the port's DataReceived event, so the open port is also polled.
+        /// </summary>
+        void pollTimer_Tick(object state) {
+            try {
+                CheckDataRecd();
+            } catch (Exception) { }// CheckDataRecd has closed the port
         }
 
         void port_DataReceived(object sender, SerialDataReceivedEventArgs e) {
@@ -87,6 +104,9 @@ namespace GalreFen {
                 port.DiscardOutBuffer();
                 // Each Connect call adds another subscription; Disconnect removes one.
                 port.DataReceived += new SerialDataReceivedEventHandler(port_DataReceived);
+                if (pollTimer == null) {
+                    pollTimer = new Timer(pollTimer_Tick, null, PollPeriod, PollPeriod);
+                }
             } catch (Exception ex) {
                 Disconnect(); throw ex;
             }
@@ -95,6 +115,10 @@ namespace GalreFen {
         public void Disconnect() {
             try {
                 Connected = false;
+                if (pollTimer != null) {
+                    pollTimer.Dispose();
+                    pollTimer = null;
+                }
                 // A fresh delegate removes the earlier one because delegates compare by target and
                 // method.
                 port.DataReceived -= new SerialDataReceivedEventHandler(port_DataReceived);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using MelreVia.Core;
 using TelvaVia.Classes;
@@ -48,6 +49,8 @@ namespace MelreVia.Common
     }
 
     public delegate void OpenProfileFile(string FileName);
+
+    public delegate void CreateRunWindowHandler(ExptResults exptResults, string fileName, int blockSelected, List<string> channels);
 
     public interface IOptiUserControl
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using MelreVia.Core;
 using System.Threading;
 using TelvaVia.Classes.Modules.Records.GenieRecords;
-using MelreVia.Logger;
 
 namespace MelbeVia
 {

@@ -37,19 +37,19 @@ namespace MelbeVia
 
                 switch (chBlock)
                 {
-                    case OptiCmd.BLOCK.BLOCK_A:
-                        _optiChanA = new OptiChanCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
-                        _optiTempA = new OptiTempCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
+                    case OptiCmd.BLOCK.A:
+                        _optiChanA = new OptiChanCmd(OptiCmd.BLOCK.A, serialMgr);
+                        _optiTempA = new OptiTempCmd(OptiCmd.BLOCK.A, serialMgr);
                         break;
-                    case OptiCmd.BLOCK.BLOCK_B:
-                        _optiChanB = new OptiChanCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
-                        _optiTempB = new OptiTempCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
+                    case OptiCmd.BLOCK.B:
+                        _optiChanB = new OptiChanCmd(OptiCmd.BLOCK.B, serialMgr);
+                        _optiTempB = new OptiTempCmd(OptiCmd.BLOCK.B, serialMgr);
                         break;
-                    case OptiCmd.BLOCK.BLOCK_AB:
-                        _optiChanA = new OptiChanCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
-                        _optiChanB = new OptiChanCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
-                        _optiTempA = new OptiTempCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
-                        _optiTempB = new OptiTempCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
+                    case OptiCmd.BLOCK.BOTH:
+                        _optiChanA = new OptiChanCmd(OptiCmd.BLOCK.A, serialMgr);
+                        _optiChanB = new OptiChanCmd(OptiCmd.BLOCK.B, serialMgr);
+                        _optiTempA = new OptiTempCmd(OptiCmd.BLOCK.A, serialMgr);
+                        _optiTempB = new OptiTempCmd(OptiCmd.BLOCK.B, serialMgr);
                         break;
                 }
                 _optiName = new OptiNameCmd(chBlock, serialMgr);

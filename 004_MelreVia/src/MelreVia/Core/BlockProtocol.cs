@@ -297,12 +297,12 @@ namespace MelreVia.Core
                     isPreheatChecked = 0;
                 }
                 // The preheat segment is sent twice with identical arguments.
-                _optiSeg.SendCommandString(OptiCmd.PHASE.PREHEAT, 1, isPreheatChecked,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.PreHeat, 1, isPreheatChecked,
                                            _exptResults.ThermalProfileSettings.PreheatTemperature, 0,
                                            _exptResults.AdvancedSettings.PreheatRampRate,
                                            (_exptResults.ThermalProfileSettings.PreheatTime*60), 0, 0, "PreHeat",
                                            _exptResults.AdvancedSettings.LowGain, 408);
-                _optiSeg.SendCommandString(OptiCmd.PHASE.PREHEAT, 1, isPreheatChecked,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.PreHeat, 1, isPreheatChecked,
                                            _exptResults.ThermalProfileSettings.PreheatTemperature, 0,
                                            _exptResults.AdvancedSettings.PreheatRampRate,
                                            (_exptResults.ThermalProfileSettings.PreheatTime*60), 0, 0, "PreHeat",
@@ -316,7 +316,7 @@ namespace MelreVia.Core
                 {
                     isIsoThermalChecked = 0;
                 }
-                _optiSeg.SendCommandString(OptiCmd.PHASE.IOT, 1, isIsoThermalChecked,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.IsoThermal, 1, isIsoThermalChecked,
                                            _exptResults.ThermalProfileSettings.IsothermalTemperature,
                                            _exptResults.AdvancedSettings.IsothermalGradient,
                                            _exptResults.AdvancedSettings.IsothermalRampRate,
@@ -335,19 +335,19 @@ namespace MelreVia.Core
                 {
                     noOfCycles = 0;
                 }
-                _optiSeg.SendCommandString(OptiCmd.PHASE.CYCLING, 1, noOfCycles,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.Cycling, 1, noOfCycles,
                                            _exptResults.ThermalProfileSettings.CyclingT1Temperature,
                                            _exptResults.AdvancedSettings.IsothermalGradient, 0,
                                            _exptResults.ThermalProfileSettings.CyclingT1Time, 0, 0, "Amplification",
                                            _exptResults.AdvancedSettings.LowGain, 408);
-                _optiSeg.SendCommandString(OptiCmd.PHASE.CYCLING, 2, noOfCycles,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.Cycling, 2, noOfCycles,
                                            _exptResults.ThermalProfileSettings.CyclingT2Temperature,
                                            _exptResults.AdvancedSettings.IsothermalGradient, 0,
                                            _exptResults.ThermalProfileSettings.CyclingT2Time, 0, 0, "Amplification",
                                            _exptResults.AdvancedSettings.LowGain, 408);
                 // Only the third cycling step passes 1 in the measure position, while steps 1 and
                 // 2 pass 0.
-                _optiSeg.SendCommandString(OptiCmd.PHASE.CYCLING, 3, noOfCycles,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.Cycling, 3, noOfCycles,
                                            _exptResults.ThermalProfileSettings.CyclingT3Temperature,
                                            _exptResults.AdvancedSettings.IsothermalGradient, 0,
                                            _exptResults.ThermalProfileSettings.CyclingT3Time, 1, 0, "Amplification",
@@ -363,11 +363,11 @@ namespace MelreVia.Core
                 }
                 // Anneal segment 1 is sent with gain 0, and segment 2 uses LowGain and passes -1
                 // in the measure position.
-                _optiSeg.SendCommandString(OptiCmd.PHASE.ANNEAL, 1, isAnneal,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.Anneal, 1, isAnneal,
                                            _exptResults.ThermalProfileSettings.AnnealStartTemperature, 0,
                                            _exptResults.AdvancedSettings.AnnealRate,
                                            _exptResults.AdvancedSettings.AnnealSettlingTime, 0, 0, "Anneal", 0, 408);
-                _optiSeg.SendCommandString(OptiCmd.PHASE.ANNEAL, 2, isAnneal,
+                _optiSeg.SendCommandString(OptiCmd.PHASE.Anneal, 2, isAnneal,
                                            _exptResults.ThermalProfileSettings.AnnealEndTemperature, 0,
                                            _exptResults.ThermalProfileSettings.AnnealRampRate, 0, -1,
                                            _exptResults.AdvancedSettings.AnnealMeasurePeriod*1000, "Anneal",
@@ -389,19 +389,19 @@ namespace MelreVia.Core
             try{
                 switch (_blockNumber)
                 {
-                    case (int)eBlock.BLOCK_A:
+                    case (int)eBlock.A:
                         for (int aCount = 0; aCount < BlockAWells; aCount++)
                         {
                             _optiWell.SendCommandString(_blockNumber, aCount + 1, "Abbr", _exptResults.ProfileWellSettings[aCount].WellName);
                         }
                         break;
-                    case (int) eBlock.BLOCK_B:
+                    case (int) eBlock.B:
                         for (int aCount = 0; aCount < BlockBWells; aCount++)
                         {
                             _optiWell.SendCommandString(_blockNumber, aCount + 1, "Abbr", _exptResults.ProfileWellSettings[aCount].WellName);
                         }
                         break;
-                    case (int)eBlock.BLOCK_AB:
+                    case (int)eBlock.AB:
                         for (int aCount = 0; aCount < BlockABWells; aCount++)
                         {
                             _optiWell.SendCommandString(_blockNumber, aCount + 1, "Abbr", _exptResults.ProfileWellSettings[aCount].WellName);
@@ -690,15 +690,15 @@ namespace MelreVia.Core
                 switch (chBlock)
                 {
                         //Type UnSafe cast as we already validated the particular value before. 
-                        case OptiCmd.BLOCK.BLOCK_A:
-                        _optiCyla = new OptiCYLCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
+                        case OptiCmd.BLOCK.A:
+                        _optiCyla = new OptiCYLCmd(OptiCmd.BLOCK.A, serialMgr);
                         break;
-                    case OptiCmd.BLOCK.BLOCK_B:
-                        _optiCylb = new OptiCYLCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
+                    case OptiCmd.BLOCK.B:
+                        _optiCylb = new OptiCYLCmd(OptiCmd.BLOCK.B, serialMgr);
                         break;
-                    case OptiCmd.BLOCK.BLOCK_AB:
-                        _optiCyla = new OptiCYLCmd(OptiCmd.BLOCK.BLOCK_A, serialMgr);
-                        _optiCylb = new OptiCYLCmd(OptiCmd.BLOCK.BLOCK_B, serialMgr);
+                    case OptiCmd.BLOCK.BOTH:
+                        _optiCyla = new OptiCYLCmd(OptiCmd.BLOCK.A, serialMgr);
+                        _optiCylb = new OptiCYLCmd(OptiCmd.BLOCK.B, serialMgr);
                         break;
                 }
                 _optiName = new OptiNameCmd(chBlock, serialMgr);

@@ -1,5 +1,4 @@
 using System.Management;
-using MelreVia.Logger;
 
 namespace MelreVia.Core
 {

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MelreVia.Common;
+using MelreVia.Core;
+using MelreVia.Modes;
+using ValsaLio;
+
+namespace MelreVia
+{
+    /// <summary>
+    /// The program's window: an MDI parent. Each mode (a control that implements
+    /// IOptiUserControl) is shown in a child window of its own; run and result windows are
+    /// further children, and toolStrip1 holds a button for each mode and each run window. The
+    /// instruments found on the serial ports are listed on the left; clicking one selects it and
+    /// hands it to every mode.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        private readonly Dictionary<IOptiUserControl, Form> _modes = new Dictionary<IOptiUserControl, Form>();
+        private GenieInstrument _selectedInstrument;
+        private MonitorUsb _monitorUsb;
+        private Thread _discovery;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            AddMode(OptionsUC.Instance, "Options");
+            try
+            {
+                // Under Mono, System.Management is not implemented and the constructor throws:
+                // instruments are then found at start only.
+                _monitorUsb = new MonitorUsb();
+                _monitorUsb.StartEventWatcher();
+            }
+            catch (Exception ex)
+            {
+                _monitorUsb = null;
+                Logger.Instance.Error(ex);
+            }
+        }
+
+        /// <summary>
+        /// Set by a run window when its close is refused because the run goes on; shown in the
+        /// status bar.
+        /// </summary>
+        public string ExperimentRunning
+        {
+            get { return lblExperimentRunning.Text; }
+            set { lblExperimentRunning.Text = value; }
+        }
+
+        private void AddMode(IOptiUserControl mode, string title)
+        {
+            UserControl control = (UserControl)mode;
+            Form window = new Form();
+            window.Text = title;
+            window.MdiParent = this;
+            window.Dock = DockStyle.Fill;
+            window.FormBorderStyle = FormBorderStyle.None;
+            control.Dock = DockStyle.Fill;
+            window.Controls.Add(control);
+            // A mode window is kept for the program's life, so closing only hides it.
+            window.FormClosing += (sender, e) =>
+            {
+                if (e.CloseReason == CloseReason.UserClosing)
+                {
+                    e.Cancel = true;
+                    window.Hide();
+                }
+            };
+            mode.OnCreateRunWindow += CreateRunWindow;
+            mode.OnCreateProfileWindow += CreateProfileWindow;
+            _modes.Add(mode, window);
+
+            ToolStripButton modeButton = new ToolStripButton(title);
+            modeButton.Click += (sender, e) => ShowMode(mode);
+            toolStrip1.Items.Add(modeButton);
+        }
+
+        private void ShowMode(IOptiUserControl mode)
+        {
+            mode.Init(_selectedInstrument, null);
+            Form window = _modes[mode];
+            window.Show();
+            window.BringToFront();
+            window.Activate();
+        }
+
+        private void CreateRunWindow(TelvaVia.Classes.ExptResults exptResults, string fileName, int blockSelected, List<string> channels)
+        {
+        }
+
+        private void CreateProfileWindow(string fileName)
+        {
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            StartDiscovery();
+        }
+
+        /// <summary>
+        /// Discovery blocks for some seconds a port, so it runs on a worker thread and the list is
+        /// shown when it ends.
+        /// </summary>
+        private void StartDiscovery()
+        {
+            if (_discovery != null && _discovery.IsAlive)
+            {
+                return;
+            }
+            lblInstruments.Text = "Searching for instruments...";
+            _discovery = new Thread(() =>
+            {
+                GenieIntrumentManager.Instance.DiscoverGenieInstruments();
+                foreach (GenieInstrument instrument in GenieIntrumentManager.Instance.ConnectedGenies)
+                {
+                    instrument.GetBatteryStatus();
+                }
+                if (!IsDisposed)
+                {
+                    BeginInvoke(new MethodInvoker(ShowInstruments));
+                }
+            });
+            _discovery.IsBackground = true;
+            _discovery.Start();
+        }
+
+        private void ShowInstruments()
+        {
+            List<GenieInstrument> instruments = GenieIntrumentManager.Instance.ConnectedGenies.ToList();
+            lblInstruments.Text = instruments.Count == 0 ? "No instrument found" : "Instruments";
+            // Buttons of instruments that went away are dropped; new ones get a button.
+            foreach (ImageButton button in pnlInstruments.Controls.OfType<ImageButton>().ToList())
+            {
+                if (!instruments.Contains((GenieInstrument)button.Tag))
+                {
+                    pnlInstruments.Controls.Remove(button);
+                    if (button.Tag == _selectedInstrument)
+                    {
+                        SelectInstrument(null);
+                    }
+                }
+            }
+            foreach (GenieInstrument instrument in instruments)
+            {
+                if (!pnlInstruments.Controls.OfType<ImageButton>().Any(b => b.Tag == instrument))
+                {
+                    ImageButton button = new ImageButton();
+                    button.Tag = instrument;
+                    button.Text = instrument.SerialNumber;
+                    button.TextAlign = ContentAlignment.TopCenter;
+                    button.Size = new Size(140, 48);
+                    button.Click += (sender, e) => SelectInstrument((GenieInstrument)((Control)sender).Tag);
+                    pnlInstruments.Controls.Add(button);
+                }
+            }
+            ShowBatteryStatus();
+        }
+
+        private void ShowBatteryStatus()
+        {
+            foreach (ImageButton button in pnlInstruments.Controls.OfType<ImageButton>())
+            {
+                GenieInstrument instrument = (GenieInstrument)button.Tag;
+                button.BatteryStatus = instrument.BatteryStatus;
+                button.BatteryPercentage = instrument.BatteryPercentage;
+                button.BackColor = instrument == _selectedInstrument ? Color.LightBlue : SystemColors.Control;
+                button.Invalidate();
+            }
+        }
+
+        private void SelectInstrument(GenieInstrument instrument)
+        {
+            _selectedInstrument = instrument;
+            foreach (IOptiUserControl mode in _modes.Keys)
+            {
+                mode.Init(instrument, null);
+            }
+            ShowBatteryStatus();
+        }
+
+        /// <summary>
+        /// Every few seconds the battery state is asked for again (the reply is read on the next
+        /// tick), and a USB change starts a new discovery.
+        /// </summary>
+        private void timerInstruments_Tick(object sender, EventArgs e)
+        {
+            if (_monitorUsb != null && _monitorUsb.UsbConnected)
+            {
+                _monitorUsb.UsbConnected = false;
+                StartDiscovery();
+            }
+            if (GenieIntrumentManager.Instance.IsDiscoveryGenieInProgress)
+            {
+                return;
+            }
+            foreach (ImageButton button in pnlInstruments.Controls.OfType<ImageButton>())
+            {
+                ((GenieInstrument)button.Tag).GetBatteryStatus();
+            }
+            ShowBatteryStatus();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            timerInstruments.Stop();
+            if (_monitorUsb != null)
+            {
+                _monitorUsb.StopEventWatcher();
+            }
+        }
+    }
+}
