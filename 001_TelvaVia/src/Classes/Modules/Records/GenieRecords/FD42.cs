@@ -1,4 +1,3 @@
-using TelvaVia.Assets;
 using TelvaVia.Interfaces;
 using System;
 using System.Text;

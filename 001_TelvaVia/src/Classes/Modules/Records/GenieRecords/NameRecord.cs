@@ -1,6 +1,5 @@
 using TelvaVia.Interfaces;
 using System.Diagnostics;
-using TelvaVia.Assets;
 
 namespace TelvaVia.Classes.Modules.Records.GenieRecords
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics;
-using TelvaVia.Assets;
 using TelvaVia.Interfaces;
 
 namespace TelvaVia.Classes.Modules.Records.GenieRecords

@@ -1,6 +1,5 @@
 namespace TelvaVia.Classes.Modules.Records.Profile_Records
 {
-    using TelvaVia.Assets;
     using TelvaVia.Interfaces;
 
     using System.Collections.Generic;
