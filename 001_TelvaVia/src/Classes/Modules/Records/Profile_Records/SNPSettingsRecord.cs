@@ -606,9 +606,9 @@ namespace TelvaVia.Classes.Modules.Records.Profile_Records
             this.ByteArray.Clear();
             this.ByteArray.Add(ClassName);
             this.ByteArray.Add(ClassCode);
-            // The written length is the constant 0x60 and does not depend on the field values.
+            // The written length is the constant 0x68 and does not depend on the field values.
             // Read uses the length it is given to decide whether the peak-5 fields are present.
-            Int32 recordLength = 0x60; //96
+            Int32 recordLength = 0x68; //104
             // Header layout: class name, class code, then the 16-bit length, which is 4 bytes
             // before the body starts.
             this.ByteArray.AddRange(DataConversion.GetBytes((Int16)recordLength));
