@@ -1,6 +1,6 @@
 using System.Media;
 using System.Drawing.Printing;
-using System.Windows.Forms; using MelreVia; using MelreViaCal;
+using System.Windows.Forms; using MelreVia;
 using ValsaLio;
 
 namespace MelreVia.Modes.Genie

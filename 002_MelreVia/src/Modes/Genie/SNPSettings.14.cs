@@ -1,14 +1,8 @@
 using System.Windows.Forms;
 using MelreVia.Properties;
 using TelvaVia;
-using MelreVia.Modes.Sample;
-using MelreVia.Modes.Result;
 using System.Drawing.Imaging;
-using MelreVia.TelvaVia;
 using ValsaLio;
-using MelreVia.Modes.Protocol;
-using MelreVia.ValsaLio;
-using MelreVia.SNP;
 namespace MelreVia.Modes.Genie
 {
     public partial class SNPSettings : Form

@@ -1999,5 +1999,144 @@ namespace MelreVia.Modes.Genie
                 
             }
         }
+
+        /// <summary>
+        /// setresult3 to setresult17 write the box that the matching resultN getter reads, so a
+        /// code shown here reads back unchanged. A code outside 1 to 21 leaves the box as it was.
+        /// </summary>
+        public void setresult3(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox3.Text = name;
+            }
+        }
+
+        public void setresult4(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox4.Text = name;
+            }
+        }
+
+        public void setresult5(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox5.Text = name;
+            }
+        }
+
+        public void setresult6(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox10.Text = name;
+            }
+        }
+
+        public void setresult7(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox9.Text = name;
+            }
+        }
+
+        public void setresult8(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox8.Text = name;
+            }
+        }
+
+        public void setresult9(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox7.Text = name;
+            }
+        }
+
+        public void setresult10(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox6.Text = name;
+            }
+        }
+
+        public void setresult11(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox15.Text = name;
+            }
+        }
+
+        public void setresult12(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox14.Text = name;
+            }
+        }
+
+        public void setresult13(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox13.Text = name;
+            }
+        }
+
+        public void setresult14(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox12.Text = name;
+            }
+        }
+
+        public void setresult15(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox11.Text = name;
+            }
+        }
+
+        public void setresult16(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox16.Text = name;
+            }
+        }
+
+        public void setresult17(decimal calling)
+        {
+            string name;
+            if (TryGetResultName(calling, out name))
+            {
+                comboBox80.Text = name;
+            }
+        }
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MelreViaApp;
 using TelvaVia;
 
 namespace MelreVia.Modes.Genie

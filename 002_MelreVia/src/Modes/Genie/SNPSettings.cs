@@ -656,6 +656,8 @@ namespace MelreVia.Modes.Genie
                     this.comboBox124.Enabled = enabled;
                     this.comboBox125.Enabled = enabled;
                     this.comboBox126.Enabled = enabled;
+                    this.comboBox127.Enabled = enabled;
+                    this.comboBox128.Enabled = enabled;
                 }
             }
             else
@@ -690,6 +692,8 @@ namespace MelreVia.Modes.Genie
                 this.comboBox124.Enabled = enabled;
                 this.comboBox125.Enabled = enabled;
                 this.comboBox126.Enabled = enabled;
+                this.comboBox127.Enabled = enabled;
+                this.comboBox128.Enabled = enabled;
             }
         }
 
@@ -1013,6 +1017,8 @@ namespace MelreVia.Modes.Genie
             this.comboBox124.Enabled = enabled;
             this.comboBox125.Enabled = enabled;
             this.comboBox126.Enabled = enabled;
+            this.comboBox127.Enabled = enabled;
+            this.comboBox128.Enabled = enabled;
         }
 
         /// <summary>
