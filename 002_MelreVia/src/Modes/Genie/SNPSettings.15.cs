@@ -803,7 +803,7 @@ namespace MelreVia.Modes.Genie
             this.gboxSNPSettings.Controls.Add(this.comboBox114);
             this.gboxSNPSettings.Controls.Add(this.label149);
             this.gboxSNPSettings.Controls.Add(this.comboBox113);
-            this.gboxSNPSettings.Location = new System.Drawing.Point(17, 12);
+            this.gboxSNPSettings.Location = new System.Drawing.Point(8, 8);
             this.gboxSNPSettings.Name = "gboxSNPSettings";
             this.gboxSNPSettings.Size = new System.Drawing.Size(366, 1050);
             this.gboxSNPSettings.TabIndex = 0;
