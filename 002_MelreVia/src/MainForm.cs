@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MelreVia.Common;
 using MelreVia.Core;
 using MelreVia.Modes;
+using MelreVia.Modes.Genie;
 using ValsaLio;
 
 namespace MelreVia
@@ -21,6 +22,7 @@ namespace MelreVia
     public partial class MainForm : Form
     {
         private readonly Dictionary<IOptiUserControl, Form> _modes = new Dictionary<IOptiUserControl, Form>();
+        private readonly ProfileUC _profile = new ProfileUC();
         private GenieInstrument _selectedInstrument;
         private MonitorUsb _monitorUsb;
         private Thread _discovery;
@@ -28,6 +30,7 @@ namespace MelreVia
         public MainForm()
         {
             InitializeComponent();
+            AddMode(_profile, "Profile");
             AddMode(OptionsUC.Instance, "Options");
             try
             {
@@ -94,12 +97,21 @@ namespace MelreVia
         {
         }
 
+        /// <summary>
+        /// A profile file chosen in a mode opens in the profile screen, which is then shown.
+        /// </summary>
         private void CreateProfileWindow(string fileName)
         {
+            _profile.OpenFile(fileName);
+            ShowMode(_profile);
         }
 
+        /// <summary>
+        /// The profile screen is the one shown at start.
+        /// </summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
+            ShowMode(_profile);
             StartDiscovery();
         }
 

@@ -5,7 +5,6 @@ namespace MelreVia.Modes.Genie
     using MelreVia.Core;
     using TelvaVia.Classes;
     using ValsaLio;
-    using MelreVia.Modes.Genie.Profile;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
-using MelbeVia_BO;
 using System.Drawing;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -595,7 +594,7 @@ namespace MelreVia.Modes.Genie
                 // phase left them.
                 for (int iCount = 0; iCount < this.nudNumberOfCycles.Value; iCount++)
                 {
-                    for (int iCycleNumber = 0; iCycleNumber < 4; iCycleNumber++)
+                    for (int iCycleNumber = 1; iCycleNumber < 4; iCycleNumber++)
                     {
                         if (iCycleNumber == 1) value2 = this.nudT1.Value;
                         if (iCycleNumber == 1) value3 = this.nudT1HoldTime.Value;
