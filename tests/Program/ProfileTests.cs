@@ -68,9 +68,9 @@ namespace Tests.Program
         public void NotesAndWellOptionsGoIntoTheSavedProfile()
         {
             ProfileUC screen = Screen();
-            Ui.Click(screen, "btnNotes");
+            Press(screen, "btnNotes");
             Get<TextBox>(Get<UcNotes>(screen, "_ucNotes"), "txtNotes").Text = "two samples";
-            Ui.Click(screen, "btnGraphOption");
+            Press(screen, "btnGraphOption");
             DataGridView grid = WellGrid(screen, "dgridBlockA");
             grid.Rows[0].Cells[2].Value = "Sample";
             Assert.True(Dialog(() => ClickCell(grid, 3, 1), f =>
@@ -78,15 +78,16 @@ namespace Tests.Program
                 Ui.Get<ColorDialog>(f, "owner").Color = Color.Purple;
                 f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             }));
-            Assert.True(Dialog(() => ClickCell(grid, 4, 2), f => Ui.Click(f, "btnDash")));
-            Assert.True(Dialog(() => ClickCell(grid, 5, 3), f => Ui.Click(f, "btnLarge")));
+            Assert.True(Dialog(() => ClickCell(grid, 4, 2), f => Press(f, "btnDash")));
+            Assert.True(Dialog(() => ClickCell(grid, 5, 3), f => Press(f, "btnLarge")));
             grid.CurrentCell = grid.Rows[4].Cells[2];
             Ui.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(0, 4));
 
             ExptResults saved = SaveAndRead(screen);
-            Assert.Equal("two samples", saved.ProfileNotesSettings.Notes);
+            // Text in the file is padded with zeros.
+            Assert.Equal("two samples", saved.ProfileNotesSettings.Notes.TrimEnd('\0'));
             var wells = saved.ProfileWellSettings;
-            Assert.Equal(new[] { "Sample", "well2", "well3" }, wells.Take(3).Select(w => w.WellName));
+            Assert.Equal(new[] { "Sample", "well2", "well3" }, wells.Take(3).Select(w => w.WellName.TrimEnd('\0')));
             Assert.Equal(Color.Purple.ToArgb(), wells[1].WellColor);
             Assert.Equal(Color.Red.ToArgb(), wells[0].WellColor);
             Assert.Equal(2, wells[2].LineStyle);
@@ -113,7 +114,7 @@ namespace Tests.Program
             // Two wells of one name are refused, without asking for a file.
             WellGrid(screen, "dgridBlockB").Rows[0].Cells[2].Value = "well1";
             string message = null;
-            Assert.True(Dialog(() => Ui.Click(screen, "btnSave"), f =>
+            Assert.True(Dialog(() => Press(screen, "btnSave"), f =>
             {
                 message = Ui.Get<string>(f, "msgbox_text");
                 f.Close();
@@ -178,19 +179,19 @@ namespace Tests.Program
             ProfileUC screen = Screen();
             UcThermalProfile t = Thermal(screen);
             Get<CheckBox>(t, "chkboxSNPDetect").Checked = true;
-            Assert.True(Dialog(() => Ui.Click(t, "btnSNPSet"), f =>
+            Assert.True(Dialog(() => Press(t, "btnSNPSet"), f =>
             {
                 Get<CheckBox>(f, "chkpeak1").Checked = true;
                 Get<NumericUpDown>(f, "p1t1").Value = 70;
                 Get<ComboBox>(f, "comboBox1").SelectedItem = "SNP (G)";
-                Ui.Click(f, "btnOK");
+                Press(f, "btnOK");
             }));
-            Assert.True(Dialog(() => Ui.Click(t, "btnAdvance"), f =>
+            Assert.True(Dialog(() => Press(t, "btnAdvance"), f =>
             {
                 Get<NumericUpDown>(f, "nudIsothermalMeasurePeriod").Value = 20;
                 Get<CheckBox>(f, "chkCalcein").Checked = true;
                 Get<TextBox>(f, "txtWellToWellDifference").Text = "2";
-                Ui.Click(f, "btnOK");
+                Press(f, "btnOK");
             }));
             string path = Save(screen);
 
@@ -222,12 +223,18 @@ namespace Tests.Program
         ProfileUC ProfileMode()
         {
             Directory.CreateDirectory(Config.RetrieveApplicationPath());
-            Logger.Instance.Create(Config.RetrieveCurrentPathLog());
+            Logger.Instance.Create(Path.Combine(_dir, Guid.NewGuid().ToString("N") + ".log"));
             var main = new MainForm();
             _mains.Add(main);
             ProfileUC screen = Get<ProfileUC>(main, "_profile");
             Ui.Call(main, "ShowMode", screen);
             return screen;
+        }
+
+        /// <summary>A click on a button, also where the screen's window is not shown.</summary>
+        static void Press(object owner, string button)
+        {
+            Ui.Call(Get<Button>(owner, button), "OnClick", EventArgs.Empty);
         }
 
         static T Get<T>(object owner, string field)
@@ -294,7 +301,7 @@ namespace Tests.Program
         string Save(ProfileUC screen)
         {
             string path = Path.Combine(_dir, Guid.NewGuid().ToString("N") + ".profile");
-            Assert.True(Dialog(() => Ui.Click(screen, "btnSave"), f => ChooseFile(f, path)));
+            Assert.True(Dialog(() => Press(screen, "btnSave"), f => ChooseFile(f, path)));
             Assert.True(File.Exists(path));
             return path;
         }
@@ -308,7 +315,7 @@ namespace Tests.Program
 
         static void Open(ProfileUC screen, string path)
         {
-            Assert.True(Dialog(() => Ui.Click(screen, "btnOpen"), f => ChooseFile(f, path)));
+            Assert.True(Dialog(() => Press(screen, "btnOpen"), f => ChooseFile(f, path)));
         }
     }
 }

@@ -297,7 +297,7 @@ namespace MelreVia.Modes.Genie
             }
             if (this._thermalProfile != null)
             {
-                this.txtboxExptName.Text = this.exptResults.ThermalProfileSettings.ExperimentName;
+                this.txtboxExptName.Text = this.exptResults.ThermalProfileSettings.ExperimentName.TrimEnd('\0');
                 // The thermal control is reset by Init before the loaded profile and run options
                 // are applied to it.
                 this._thermalProfile.Init();

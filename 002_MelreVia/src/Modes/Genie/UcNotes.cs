@@ -5,7 +5,8 @@ namespace MelreVia.Modes.Genie
     /// <summary>
     /// The experiment notes page of the profile screen. Notes is never null: the profile record
     /// writes them with Encoding.UTF8.GetByteCount, which throws on null, and pads them to 2052
-    /// bytes, so the box takes at most that many characters.
+    /// bytes, so the box takes at most that many characters. Notes read from a file end in the
+    /// zeros that pad them there; the box shows the text without them.
     /// </summary>
     public class UcNotes : UserControl
     {
@@ -21,7 +22,7 @@ namespace MelreVia.Modes.Genie
         public string Notes
         {
             get { return txtNotes.Text ?? string.Empty; }
-            set { txtNotes.Text = value ?? string.Empty; }
+            set { txtNotes.Text = (value ?? string.Empty).TrimEnd('\0'); }
         }
 
         protected override void Dispose(bool disposing)

@@ -44,10 +44,18 @@ namespace MelreVia.Modes.Genie
         }
 
         /// <summary>
-        /// Shows a profile's well settings in the grids.
+        /// Shows a profile's well settings in the grids. Names read from a file end in the zeros
+        /// that pad them there; the grids show (and save again) the names without them.
         /// </summary>
         public void SetWellOption(ExptResults result)
         {
+            foreach (var well in result.ProfileWellSettings)
+            {
+                if (well.WellName != null)
+                {
+                    well.WellName = well.WellName.TrimEnd('\0');
+                }
+            }
             wellsOptionsControl.GetWells(result);
             if (result.WellCountSettings.NumberOfWells == EightWells)
             {
