@@ -74,6 +74,7 @@ namespace GenieStub
                 if (log != null) log.WriteLine(Escape(raw));
                 if (opt.Verbose) Console.Error.WriteLine("<< " + Escape(raw));
             }
+            if (opt.Echo) Send(raw);
             var t = Tokens(raw.Trim(' ', '\t', '\x1b'));
             if (t.Count == 0) return;
             Func<int, int> num = i => t.Count > i ? (int)Segment.Num(t[i]) : 0;

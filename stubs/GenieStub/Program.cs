@@ -20,7 +20,7 @@ namespace GenieStub
         public string Port;                   // null: first free /dev/ttyUSB<n>
         public string LogFile, FlodFile;
         public string BatteryCode = "D", BatteryPercent = "85";
-        public bool Verbose;
+        public bool Verbose, Echo;
 
         public bool MultiChannel { get { return Channels.Length > 0; } }
 
@@ -36,6 +36,7 @@ namespace GenieStub
   --flod-file FILE     keep the binary data that follows FLOD in FILE
   --ver TEXT           VER reply text (default 'Genie II Stub 1.00', 'Genie III Stub 1.00' multi-channel)
   --battery CODE,PCT   STATUS battery code M/F/E/C/D/W and percentage (default D,85)
+  --echo               echo each command line back before answering it
   --verbose            show the traffic on stderr
 Prints 'PORT <link>' when ready. Ends on SIGTERM/SIGINT, or when standard input (a pipe) closes.";
 
@@ -75,6 +76,7 @@ Prints 'PORT <link>' when ready. Ends on SIGTERM/SIGINT, or when standard input 
                         if (b.Length > 1) o.BatteryPercent = b[1];
                         break;
                     case "--verbose": o.Verbose = true; break;
+                    case "--echo": o.Echo = true; break;
                     case "-h":
                     case "--help":
                         Console.WriteLine(Usage);

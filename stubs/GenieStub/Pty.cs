@@ -60,14 +60,14 @@ namespace GenieStub
         }
 
         /// <summary>Links the program's end as the given path, or as the first free /dev/ttyUSB&lt;n&gt;.
-        /// A link left dangling by an earlier stand-in is replaced.</summary>
+        /// A link left by an earlier stand-in (dangling, or to this pty's reused name) is replaced.</summary>
         public void Link(string path)
         {
             for (int n = 0; n < 256; n++)
             {
                 string p = path ?? "/dev/ttyUSB" + n;
                 string old = ReadLink(p);
-                if (old != null && !File.Exists(old)) unlink(p);
+                if (old != null && (old == SlavePath || !File.Exists(old))) unlink(p);   // a pts number is reused
                 if (symlink(SlavePath, p) == 0) { LinkPath = p; return; }
                 int err = Marshal.GetLastWin32Error();
                 if (path != null || err != EEXIST)

@@ -181,7 +181,8 @@ namespace GenieStub
                 if (!segs.Any(s => s.Cycles > 0) || Skipped(ph)) continue;
                 int reps = ph == 3 ? segs.Max(s => s.Cycles) : 1;
                 double phaseStart = now, t0 = temp;
-                lock (sync) { phase = ph; phaseLength = 0; }
+                lock (sync) phase = ph;
+                phaseLength = 0;
                 foreach (var s in segs) { phaseLength += s.Hold + Math.Abs(s.Temp - t0) / (s.Rate > 0 ? s.Rate : MaxRate); t0 = s.Temp; }
                 bool first = true;
                 for (int c = 1; c <= reps && !Skipped(ph); c++)
