@@ -1,11 +1,16 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using ValsaLio;
 using Xunit;
 
 namespace Tests.Program
 {
-    /// <summary>Tests that make windows share one display: they run one at a time.</summary>
+    /// <summary>
+    /// Tests that make windows share one display, and tests that use the instrument stand-in (discovery
+    /// opens every serial port): they run one at a time.
+    /// </summary>
     [CollectionDefinition("UI", DisableParallelization = true)]
     public class UiCollection { }
 
@@ -38,6 +43,20 @@ namespace Tests.Program
         public static void Click(object owner, string button)
         {
             Get<Button>(owner, button).PerformClick();
+        }
+
+        static bool logging;
+
+        /// <summary>
+        /// Opens the program's log in the settings folder, as Program.Main does, once for all the
+        /// tests (the instrument code writes to it).
+        /// </summary>
+        public static void StartLogger()
+        {
+            if (logging) return;
+            Directory.CreateDirectory(Config.RetrieveApplicationPath());
+            Logger.Instance.Create(Config.RetrieveCurrentPathLog());
+            logging = true;
         }
 
         /// <summary>Lets pending window messages and timers run.</summary>

@@ -166,6 +166,8 @@ namespace MelreVia.Core
                     var wellrec = new WellRecord();
                     wellrec.WellNumber = _blockPrtcl.wellnumber;
                     wellrec.WellName = _blockPrtcl.wellname;
+                    _exptResults.WellRecordData.Add(wellrec);
+                    _exptResults.AddToQueue(wellrec);
                     // Block 1 wells go at index wellnumber + 7, so well 1 maps to slot 8 and
                     // follows block A's eight wells. Other blocks use wellnumber - 1, so well 1
                     // maps to slot 0. Device well numbers are one-based.

@@ -398,7 +398,7 @@ namespace MelreVia.Core
                     case (int) eBlock.B:
                         for (int aCount = 0; aCount < BlockBWells; aCount++)
                         {
-                            _optiWell.SendCommandString(_blockNumber, aCount + 1, "Abbr", _exptResults.ProfileWellSettings[aCount].WellName);
+                            _optiWell.SendCommandString(_blockNumber, aCount + 1, "Abbr", _exptResults.ProfileWellSettings[aCount + BlockAWells].WellName);
                         }
                         break;
                     case (int)eBlock.AB:

@@ -553,9 +553,8 @@ namespace MelreVia.Core
             int offsetforgenie3 = wellnumber;
 
             _optiWell = new OptiWellCmd((OptiCmd.BLOCK) blockNumber, _optiMgr);
-            // This passes the block number saved by the last SaveLogFile call, not the blockNumber
-            // argument. The well number is converted to the device's one-based numbering.
-            _optiWell.SendCommandString(_blockNumber, offsetforgenie3 + 1, "Abbr", wellname);
+            // The well number is converted to the device's one-based numbering.
+            _optiWell.SendCommandString(blockNumber, offsetforgenie3 + 1, "Abbr", wellname);
             
         }
 
