@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MelreVia;
 using MelreVia.Common_UIcontrols;
+using MelreVia.Core;
 using MelreVia.Modes.Genie;
 using TelvaVia.Classes;
 using ValsaLio;
@@ -83,7 +84,11 @@ namespace Tests.Program
             grid.CurrentCell = grid.Rows[4].Cells[2];
             Ui.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(0, 4));
 
+            // A run's grid may have a well renamed by the instrument pending: the profile keeps its own names.
+            Globals.wellnamechanged = 5;
             ExptResults saved = SaveAndRead(screen);
+            Assert.Equal(5, Globals.wellnamechanged);
+            Globals.wellnamechanged = 0;
             // Text in the file is padded with zeros.
             Assert.Equal("two samples", saved.ProfileNotesSettings.Notes.TrimEnd('\0'));
             var wells = saved.ProfileWellSettings;
@@ -222,8 +227,7 @@ namespace Tests.Program
         /// <summary>The program's window with its profile mode shown, as at start.</summary>
         ProfileUC ProfileMode()
         {
-            Directory.CreateDirectory(Config.RetrieveApplicationPath());
-            Logger.Instance.Create(Path.Combine(_dir, Guid.NewGuid().ToString("N") + ".log"));
+            Ui.StartLogger();
             var main = new MainForm();
             _mains.Add(main);
             ProfileUC screen = Get<ProfileUC>(main, "_profile");

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using MelreVia.Common_UIcontrols;
+using MelreVia.Core;
 using TelvaVia.Classes;
 
 namespace MelreVia.Modes.Genie
@@ -39,7 +40,12 @@ namespace MelreVia.Modes.Genie
             {
                 result.ProfileWellSettings[i].WellColor = 0;
             }
+            // Globals.wellnamechanged tells a run's well grid that the instrument renamed a well,
+            // and SetWellDetails clears it; the profile's grid neither takes nor clears it.
+            int wellNameChanged = Globals.wellnamechanged;
+            Globals.wellnamechanged = 0;
             wellsOptionsControl.SetWellDetails(result);
+            Globals.wellnamechanged = wellNameChanged;
             result.WellCountSettings.NumberOfWells = _numberOfWells;
         }
 
