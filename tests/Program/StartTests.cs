@@ -40,9 +40,7 @@ namespace Tests.Program
 
             // The main window finds the stand-in and shows its serial number and battery state.
             Ui.StartLogger();
-            // On a port name of its own: an instrument an earlier test's discovery found stays in
-            // the manager and reopens its port on demand, so it would answer from a new device there.
-            using (var device = new StandIn("--serial GS-0301 --battery F,100 --port 59"))
+            using (var device = new StandIn("--serial GS-0301 --battery F,100"))
             using (var form = new MainForm())
             {
                 form.Show();
