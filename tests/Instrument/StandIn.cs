@@ -14,6 +14,9 @@ namespace Tests.Instrument
     {
         readonly Process process;
         readonly string log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rx");
+        // Each stand-in gets a port name of its own, so an instrument found by an earlier test
+        // never reaches a later stand-in under the old name.
+        static int ports = 10;
 
         public StandIn(string options = "")
         {
@@ -21,7 +24,7 @@ namespace Tests.Instrument
             string here = Path.GetDirectoryName(new Uri(typeof(StandIn).Assembly.CodeBase).LocalPath);
             string exe = Path.GetFullPath(Path.Combine(here, "..", "..", "..", "..", "stubs", "GenieStub", "bin",
                 new DirectoryInfo(here).Parent.Name, "net48", "GenieStub.exe"));
-            var start = new ProcessStartInfo("mono", "\"" + exe + "\" --log \"" + log + "\" " + options)
+            var start = new ProcessStartInfo("mono", "\"" + exe + "\" --port " + ports++ + " --log \"" + log + "\" " + options)
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
