@@ -8,6 +8,7 @@ using TelvaVia.Classes;
 using Tests.Instrument;
 using ValsaLio;
 using Xunit;
+using static Tests.Program.ProfileTests;
 
 namespace Tests.Program
 {
@@ -26,19 +27,12 @@ namespace Tests.Program
             _devices.ForEach(d => d.Dispose());
         }
 
-        GenieInstrument Instrument(string options)
-        {
-            var device = new StandIn(options);
-            _devices.Add(device);
-            GenieInstrument instrument = InstrumentTests.Connect(device);
-            _instruments.Add(instrument);
-            return instrument;
-        }
-
         [Fact]
         public void RunAsksForTheBlockAndHandsOnTheProfileFileBlockAndChannels()
         {
-            ProfileUC screen = Screen();
+            var screen = new ProfileUC { Dock = DockStyle.Fill };
+            _host.Controls.Add(screen);
+            _host.Show();
             var runs = new List<object[]>();
             screen.OnCreateRunWindow += (profile, file, block, chosen) => runs.Add(new object[] { profile, file, block, chosen });
             screen.Init(Instrument("--channels 1,2"), null);
@@ -46,15 +40,21 @@ namespace Tests.Program
 
             // A multi-channel instrument runs only with a channel chosen.
             Assert.True(Get<Button>(screen, "btnChannels").Enabled);
-            Assert.Equal("Please select at least one channel from the Channels tab", Answer(screen, "btnRun", "msgbox_text"));
+            string message = null;
+            Assert.True(Dialog(() => Press(screen, "btnRun"), f =>
+            {
+                message = Ui.Get<string>(f, "msgbox_text");
+                f.Close();
+            }));
+            Assert.Equal("Please select at least one channel from the Channels tab", message);
             Press(screen, "btnChannels");
             CheckedListBox channels = Get<CheckedListBox>(Get<UiChannels>(screen, "_uiChannels"), "chklstChannels");
             Assert.Equal(new[] { "1", "2" }, channels.Items.Cast<string>());
             channels.SetItemChecked(1, true);
 
-            Assert.Null(Answer(screen, "btnRun", "btnCancel"));
+            Assert.True(Dialog(() => Press(screen, "btnRun"), f => Press(f, "btnCancel")));
             Assert.Empty(runs);
-            Assert.Equal("True True", Answer(screen, "btnRun", "rdoBlockB"));
+            Assert.Equal("True True", Run(screen, "rdoBlockB"));
             object[] run = Assert.Single(runs);
             Assert.Equal("Run six", ((ExptResults)run[0]).ThermalProfileSettings.ExperimentName);
             Assert.StartsWith(Config.DataPath ?? string.Empty, (string)run[1]);
@@ -65,69 +65,31 @@ namespace Tests.Program
             // One block and one channel: block A only, and no channel to choose.
             screen.Init(Instrument("--blocks 1"), null);
             Assert.False(Get<Button>(screen, "btnChannels").Enabled);
-            Assert.Equal("False False", Answer(screen, "btnRun", "rdoBlockA"));
+            Assert.Equal("False False", Run(screen, "rdoBlockA"));
             Assert.Equal(0, runs[1][2]);
             Assert.Empty((List<string>)runs[1][3]);
         }
 
-        ProfileUC Screen()
+        GenieInstrument Instrument(string options)
         {
-            var screen = new ProfileUC { Dock = DockStyle.Fill };
-            _host.Controls.Add(screen);
-            _host.Show();
-            return screen;
+            var device = new StandIn(options);
+            _devices.Add(device);
+            GenieInstrument instrument = InstrumentTests.Connect(device);
+            _instruments.Add(instrument);
+            return instrument;
         }
 
-        /// <summary>
-        /// Presses the screen's button and answers the dialog it opens: a message box is closed and
-        /// its text returned; in BlockSelection, the named button is pressed or the named block is
-        /// chosen and run, and "B enabled, A+B enabled" returned.
-        /// </summary>
-        static string Answer(ProfileUC screen, string button, string answer)
+        /// <summary>Presses Run and in BlockSelection runs on the block given; tells whether B and A+B were offered.</summary>
+        static string Run(ProfileUC screen, string block)
         {
-            string result = null;
-            bool seen = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            string offered = null;
+            Assert.True(Dialog(() => Press(screen, "btnRun"), f =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (dialog == null || seen)
-                {
-                    return;
-                }
-                seen = true;
-                timer.Stop();
-                if (answer == "msgbox_text")
-                {
-                    result = Ui.Get<string>(dialog, answer);
-                    dialog.Close();
-                }
-                else if (answer.StartsWith("btn"))
-                {
-                    Press(dialog, answer);
-                }
-                else
-                {
-                    result = Get<RadioButton>(dialog, "rdoBlockB").Enabled + " " + Get<RadioButton>(dialog, "rdoBlockAB").Enabled;
-                    Get<RadioButton>(dialog, answer).Checked = true;
-                    Press(dialog, "btnOK");
-                }
-            };
-            timer.Start();
-            Press(screen, button);
-            timer.Dispose();
-            Assert.True(seen);
-            return result;
-        }
-
-        static void Press(object owner, string button)
-        {
-            Ui.Call(Get<Button>(owner, button), "OnClick", EventArgs.Empty);
-        }
-
-        static T Get<T>(object owner, string field)
-        {
-            return Ui.Get<T>(owner, field);
+                offered = Get<RadioButton>(f, "rdoBlockB").Enabled + " " + Get<RadioButton>(f, "rdoBlockAB").Enabled;
+                Get<RadioButton>(f, block).Checked = true;
+                Press(f, "btnOK");
+            }));
+            return offered;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -18,7 +19,7 @@ namespace Tests.Program
     public class ProfileTests : IDisposable
     {
         readonly Form _host = new Form();
-        readonly System.Collections.Generic.List<MainForm> _mains = new System.Collections.Generic.List<MainForm>();
+        readonly List<MainForm> _mains = new List<MainForm>();
         readonly string _dir = Path.Combine(Path.GetTempPath(), "profile-tests-" + Guid.NewGuid().ToString("N"));
 
         public ProfileTests()
@@ -236,12 +237,12 @@ namespace Tests.Program
         }
 
         /// <summary>A click on a button, also where the screen's window is not shown.</summary>
-        static void Press(object owner, string button)
+        internal static void Press(object owner, string button)
         {
             Ui.Call(Get<Button>(owner, button), "OnClick", EventArgs.Empty);
         }
 
-        static T Get<T>(object owner, string field)
+        internal static T Get<T>(object owner, string field)
         {
             return Ui.Get<T>(owner, field);
         }
@@ -273,7 +274,7 @@ namespace Tests.Program
         }
 
         /// <summary>Runs click; act answers the modal dialog it opens. False when none opened.</summary>
-        static bool Dialog(Action click, Action<Form> act)
+        internal static bool Dialog(Action click, Action<Form> act)
         {
             bool seen = false;
             var timer = new Timer { Interval = 50 };
