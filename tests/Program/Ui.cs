@@ -5,6 +5,9 @@ using System.Windows.Forms;
 using ValsaLio;
 using Xunit;
 
+// Mono's runtime has crashed while test collections ran side by side: they run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests.Program
 {
     /// <summary>
