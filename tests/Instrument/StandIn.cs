@@ -15,8 +15,8 @@ namespace Tests.Instrument
         readonly Process process;
         readonly string log = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".rx");
         // Each stand-in gets a port name of its own, so an instrument found by an earlier test
-        // never reaches a later stand-in under the old name.
-        static int ports = 10;
+        // never reaches a later stand-in under the old name (nor another test run's).
+        static int ports = 100 + Process.GetCurrentProcess().Id % 90 * 100;
 
         public StandIn(string options = "")
         {
