@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MelreVia.Common;
 using MelreVia.Core;
 using MelreVia.Modes;
+using MelreVia.Modes.Result;
 using ValsaLio;
 
 namespace MelreVia
@@ -204,6 +205,53 @@ namespace MelreVia
                 ((GenieInstrument)button.Tag).GetBatteryStatus();
             }
             ShowBatteryStatus();
+        }
+
+        /// <summary>
+        /// Opens a saved run (.gen) in a results window of its own.
+        /// </summary>
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "gen (*.gen)|*.gen";
+            dialog.InitialDirectory = Config.DataPath;
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                OpenResultWindow(dialog.FileName);
+            }
+        }
+
+        private void OpenResultWindow(string fileName)
+        {
+            ViewResultWindow window = new ViewResultWindow();
+            window.MdiParent = this;
+            window.Show();
+            window.OpenFile(fileName);
+        }
+
+        /// <summary>
+        /// Exports the amplification data of several saved runs into one text file.
+        /// </summary>
+        private void batchExportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog open = new OpenFileDialog();
+            open.Filter = "gen (*.gen)|*.gen";
+            open.InitialDirectory = Config.DataPath;
+            open.Multiselect = true;
+            if (open.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            SaveFileDialog save = new SaveFileDialog();
+            save.Filter = "txt|*.txt";
+            save.DefaultExt = "txt";
+            if (save.ShowDialog() == DialogResult.OK)
+            {
+                using (ViewResultWindow window = new ViewResultWindow())
+                {
+                    window.ExportFiles(open.FileNames, save.FileName);
+                }
+            }
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using MelreVia.Common;
-using MelreVia.FileOperations;
 using System.Windows.Forms;
-using MelreVia.Modes.Common;
-using MelreVia.MeltCurve;
-using MelreVia.CommunicationLibrary;
-using MelreViaOS;
 
 namespace MelreVia.Modes.Result
 {

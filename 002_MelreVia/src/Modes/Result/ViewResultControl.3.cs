@@ -341,7 +341,7 @@ namespace MelreVia.Modes.Result
             // Block 2 wells show in grid positions 8 to 15 but their settings are read from 0 to
             // 7, so this offset maps one to the other.
             int iStartId = 0;
-            if (_blockNumber == (int)TelvaVia.Common.eBlock.Block2)
+            if (_blockNumber == (int)TelvaVia.Common.eBlock.B)
             {
                 iStartId = 8;
             }
@@ -377,7 +377,7 @@ namespace MelreVia.Modes.Result
             {
                 switch ((TelvaVia.Common.eBlock)_blockNumber)
                 {
-                    case TelvaVia.Common.eBlock.Block1:
+                    case TelvaVia.Common.eBlock.A:
                         for (var i = 0; i < 8; i++)
                         {
                             var name = _wellMgr.GetWellName(i, _exptResults);
@@ -385,7 +385,7 @@ namespace MelreVia.Modes.Result
                             _blockWells.AddWellName(i, name);
                         }
                         break;
-                    case TelvaVia.Common.eBlock.Block2:
+                    case TelvaVia.Common.eBlock.B:
                         for (var i = 8; i < 16; i++)
                         {
                             var name = _wellMgr.GetWellName(i - iStartId, _exptResults);
@@ -393,7 +393,7 @@ namespace MelreVia.Modes.Result
                             _blockWells.AddWellName(i, name);
                         }
                         break;
-                    case TelvaVia.Common.eBlock.BothBlocks:
+                    case TelvaVia.Common.eBlock.AB:
                         for (var i = 0; i < 16; i++)
                         {
                             var name = _wellMgr.GetWellName(i, _exptResults);
@@ -439,7 +439,7 @@ namespace MelreVia.Modes.Result
                     // For a block-2-only run, positions 8 to 15 take style, width and colour from
                     // settings 0 to 7; the well number and visibility still use the unshifted
                     // index i.
-                    if (_blockNumber == (int)TelvaVia.Common.eBlock.Block2)
+                    if (_blockNumber == (int)TelvaVia.Common.eBlock.B)
                     {
                         _wellMgr.GetWellStyle(ref dashStyle, i - iStartId, ref sstyle, _exptResults);
                         _wellMgr.GetWellWidth(ref width, i - iStartId, ref selid, _exptResults);

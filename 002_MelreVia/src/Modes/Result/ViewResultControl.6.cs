@@ -9,15 +9,9 @@ using System.Windows.Forms.DataVisualization.Charting;
 using MelreVia.Common_UIcontrols;
 using MelreVia.Common;
 using MelreVia.Core;
-using MelreVia.Custom_MessageBox;
-using MelreVia.MessageDisplayForm;
-using MelreVia.Modes.Experiment.ExperimentController_;
 using MelreVia.Modes.Genie;
-using MelreVia.ExperimentDesign_;
 using TelvaVia.Classes;
 using TelvaVia.Common;
-using MelreVia.Modes.Experiment_;
-using TelvaVia.FileOp;
 using ValsaLio;
 using MelbeVia;
 using ToolTip = System.Windows.Forms.ToolTip;
@@ -175,20 +169,20 @@ namespace MelreVia.Modes.Result
             InitializeControls();
             switch ((eBlock)_blockNumber)
             {
-                case eBlock.ChamberA:
+                case eBlock.A:
                     ShowBlockA ();
                     
                     if (firstRun)
                         _currentGenie.RunExperiment(_blockNumber, _exptResults, _fileName);
                     break;
-                case eBlock.ChamberB:
+                case eBlock.B:
                     ShowBlockB ();
                     
                     if (firstRun)
                         _currentGenie.RunExperiment(_blockNumber, _exptResults, _fileName);
                     break;
-                // ChamberAB hides no wells, so every well series stays on the charts.
-                case eBlock.ChamberAB:
+                // AB hides no wells, so every well series stays on the charts.
+                case eBlock.AB:
                     if (firstRun)
                         _currentGenie.RunExperiment(_blockNumber, _exptResults, _fileName);
                     break;

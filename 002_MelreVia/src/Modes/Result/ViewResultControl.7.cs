@@ -3,19 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using MelreVia.Common;
 using MelreVia.Core;
-using MelreVia.Core.Profiler;
-using MelreVia.Core.Result;
-using MelreVia.Genie;
 using System.Xml.Serialization;
 using System.IO.Ports;
 using System.Management;
 using Microsoft.Win32;
 using System.Drawing.Printing;
 using System.Windows.Forms.DataVisualization.Charting;
-using MelreVia.Modes.Drm;
-using MelreVia.Core.Profiler.Thermal;
-using MelreVia.Globalization;
-using Melrevia.FileOp;
 
 namespace MelreVia.Modes.Result
 {
@@ -672,7 +665,7 @@ namespace MelreVia.Modes.Result
 		{
 			// Skip and extend are only sent while this block is running; -1 means no block is
 			// assigned.
-			if (_blockNumber != -1 && _experimentStatus == eStatus.RUNNING)
+			if (_blockNumber != -1 && _experimentStatus == eStatus.Running)
 			{
 				_screenMgr.Skip(_currentGenie, _blockNumber);
 			}
@@ -680,7 +673,7 @@ namespace MelreVia.Modes.Result
 
 		private void btnExtend_Click(object sender, EventArgs e)
 		{
-			if (_blockNumber != -1 && _experimentStatus == eStatus.RUNNING)
+			if (_blockNumber != -1 && _experimentStatus == eStatus.Running)
 			{
 				_screenMgr.Extend(_exptResults, _currentGenie, _blockNumber, _thermalprofile);
 			}

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using MelreVia.Common;
 using MelreVia.Core;
 using MelreVia.Modes.Genie;
-using MelreVia.Output;
 using TelvaVia.Classes;
-using TelvaVia.Classes.Modules.Interfaces;
 using TelvaVia.Classes.Modules.Records.GenieRecords;
 using ValsaLio;
 

@@ -361,7 +361,7 @@ namespace MelreVia.Modes.Result
 
                 // The first-time flag is cleared only when the temperature tab is the one showing
                 // after the refresh.
-                if (_activeGraph == eGraphTypes.TEMP_GRAPH)
+                if (_activeGraph == eGraphTypes.Temperature)
                     _isFirstTime = false;
             }
             catch
