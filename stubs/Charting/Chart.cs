@@ -355,6 +355,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Add(new DataPoint { XValue = x, YValues = yValue.Select(y => Convert.ToDouble(y)).ToArray() });
             return Count - 1;
         }
+
+        public int AddXY(double xValue, double yValue)
+        {
+            Add(new DataPoint { XValue = xValue, YValues = new[] { yValue } });
+            return Count - 1;
+        }
     }
 
     public class Series : DataPointCustomProperties

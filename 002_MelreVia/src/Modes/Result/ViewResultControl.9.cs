@@ -166,6 +166,16 @@ namespace MelreVia.Modes.Result
             // refresh.
             _isFirstTime = true;
             InitializeControls();
+            // A log without well records (a run's own log has none) shows the names of its well
+            // settings, where a re-save keeps them; the series take the names as they are shown
+            // (without the file's zero padding), and each refresh copies them back.
+            if (_exptResults.WellRecordData.Count == 0)
+            {
+                for (var well = 0; well < 16; well++)
+                {
+                    _blockWells.AddWellName(well, _wellMgr.GetWellName(well, _exptResults).Replace("\0", ""));
+                }
+            }
             switch ((eBlock)_blockNumber)
             {
                 case eBlock.A:

@@ -1,0 +1,287 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using MelreVia;
+using MelreVia.Modes.Result;
+using Tests.Program;
+using ValsaLio;
+using Xunit;
+
+namespace Tests.Results
+{
+    /// <summary>The results view (ViewResultWindow, ViewResultControl) on saved run logs.</summary>
+    [Collection("UI")]
+    public class ResultViewTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "result-tests-" + Guid.NewGuid().ToString("N"));
+        readonly List<Form> _forms = new List<Form>();
+
+        public ResultViewTests()
+        {
+            Directory.CreateDirectory(_dir);
+            Directory.CreateDirectory(Config.RetrieveApplicationPath());
+            Logger.Instance.Create(Path.Combine(_dir, "log.txt"));
+        }
+
+        public void Dispose()
+        {
+            // Disposed, not closed: closing asks to save changes.
+            _forms.ForEach(f => f.Dispose());
+            Directory.Delete(_dir, true);
+        }
+
+        [Fact]
+        public void OpenShowsEachGraphTabOfTheRun()
+        {
+            var main = new MainForm();
+            _forms.Add(main);
+            main.Show();
+            Ui.Call(main, "OpenResultWindow", RunLog.Write(Path.Combine(_dir, "run.gen")));
+            ViewResultWindow window = main.MdiChildren.OfType<ViewResultWindow>().Single();
+            ViewResultControl view = Ui.Get<ViewResultControl>(window, "_resultControl");
+            TabControl tabs = Ui.Get<TabControl>(view, "tbctrlGraphResult");
+            Assert.Equal(new[] { "Temperature", "Amplification", "Amplification Rate", "Anneal", "Anneal Derivative", "Result", "Profile" },
+                tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+
+            // Block A only: its eight wells and its block and lid traces are shown.
+            Chart temperature = Ui.Get<Chart>(view, "TemperatureGraph");
+            Assert.Equal(Enumerable.Range(0, 20).Select(s => s < 8 || s == 16 || s == 17), temperature.Series.Select(s => s.Enabled));
+            Assert.Equal(4 + 80 + 141, temperature.Series[0].Points.Count);
+            Assert.Equal(100, temperature.Series[17].Points[0].YValues[0]);
+
+            var counts = new Dictionary<string, int>();
+            foreach (var chart in new[] { "AmplificationGraph", "AmplificationRateGraph", "AnnealGraph", "AnnealDerivativeGraph" })
+            {
+                tabs.SelectedTab = (TabPage)Ui.Get<Chart>(view, chart).Parent;
+                Ui.Pump(50);
+                counts[chart] = Ui.Get<Chart>(view, chart).Series[0].Points.Count;
+            }
+            Assert.Equal(80, counts["AmplificationGraph"]);
+            Assert.InRange(counts["AmplificationRateGraph"], 70, 80);
+            Assert.Equal(141, counts["AnnealGraph"]);
+            Assert.InRange(counts["AnnealDerivativeGraph"], 100, 141);
+
+            tabs.SelectedIndex = 5;
+            Ui.Pump(50);
+            Assert.NotEmpty(view.dgridResults.Rows);
+            tabs.SelectedIndex = 6;
+            Assert.Equal(1, tabs.SelectedTab.Controls.Count);
+        }
+
+        [Fact]
+        public void ChoosingAChannelShowsItsReadings()
+        {
+            ViewResultWindow window = Open(RunLog.Write(Path.Combine(_dir, "multi.gen"), channels: 2));
+            ViewResultControl view = View(window);
+            Assert.True(Ui.Get<Panel>(window, "pnlChannel").Visible);
+            ComboBox channel = Ui.Get<ComboBox>(window, "cmbChannel");
+            Assert.Equal(new[] { "FAM", "HEX" }, channel.Items.Cast<string>());
+            Assert.Equal(0, channel.SelectedIndex);
+            Show(view, "tbpgAnneal");
+            Assert.InRange(MeltAt(view, 0), RunLog.Tm(0, 1) - 0.5, RunLog.Tm(0, 1) + 0.5);
+
+            channel.SelectedIndex = 1;
+            Show(view, "tbpgAnneal");
+            Assert.InRange(MeltAt(view, 0), RunLog.Tm(0, 2) - 0.5, RunLog.Tm(0, 2) + 0.5);
+        }
+
+        [Fact]
+        public void WellOptionsRestyleTheirSeries()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            Show(view, "tbpgAmp");
+            Chart amp = Ui.Get<Chart>(view, "AmplificationGraph");
+            var wells = Ui.Get<MelreVia.Common_UIcontrols.WellsOptionsControl>(view, "_blockWells");
+            DataGridView grid = Ui.Get<DataGridView>(wells, "dgridBlockA");
+
+            grid.Rows[2].Cells[2].Value = "Sample C";
+            Assert.Equal("Sample C", amp.Series[2].Name);
+            Recolour(wells, grid, 1, System.Drawing.Color.Teal);
+            Assert.Equal(System.Drawing.Color.Teal, amp.Series[1].Color);
+            Ui.Get<ToolStripMenuItem>(wells, "toolStripMenuItem3").PerformClick();     // dash, block A
+            Ui.Get<ToolStripMenuItem>(wells, "largeToolStripMenuItem").PerformClick();
+            Assert.All(amp.Series.Take(8), s => Assert.Equal(ChartDashStyle.Dash, s.BorderDashStyle));
+            Assert.All(amp.Series.Take(8), s => Assert.Equal(5, s.BorderWidth));
+
+            // A well's check box hides it; the block's hides and shows the whole block.
+            grid.CurrentCell = grid.Rows[4].Cells[0];
+            Ui.Call(grid, "OnCellContentClick", new DataGridViewCellEventArgs(0, 4));
+            Assert.False(amp.Series[4].Enabled);
+            Assert.True(amp.Series[3].Enabled);
+            CheckBox block = Ui.Get<CheckBox>(wells, "chkbxBlockA");
+            Ui.Call(block, "OnClick", EventArgs.Empty);
+            Assert.All(Ui.Get<List<Chart>>(view, "_graphCharts"), g => Assert.DoesNotContain(g.Series.Take(8), s => s.Enabled));
+            Ui.Call(block, "OnClick", EventArgs.Empty);
+            Assert.All(amp.Series.Take(8), s => Assert.True(s.Enabled));
+        }
+
+        [Fact]
+        public void ZoomUndoResetCursorReadoutsAndWellNames()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            Show(view, "tbpgAmp");
+            Chart amp = Ui.Get<Chart>(view, "AmplificationGraph");
+            ChartArea area = amp.ChartAreas[0];
+            // A click on the graph puts the cursor on it (the library sets the position and tells).
+            double at = amp.Series[0].Points[40].XValue;
+            area.CursorX.Position = at;
+            Ui.Call(view, "AmplificationGraph_CursorPositionChanged", amp, new CursorEventArgs(area, area.AxisX, at));
+            Ui.Call(view, "AmplificationGraph_CursorPositionChanged", amp, new CursorEventArgs(area, area.AxisY, 2500.0));
+            Assert.Equal("Time:" + Environment.NewLine + "11:00(mm:ss)", Ui.Get<Label>(view, "lblAmpX").Text);
+            Assert.Equal("Fluorescence:" + Environment.NewLine + "2500", Ui.Get<Label>(view, "lblAmpY").Text);
+            Assert.True(Ui.Get<GroupBox>(view, "gboxAmp").Visible);
+
+            double min = area.AxisX.ScaleView.ViewMinimum, max = area.AxisX.ScaleView.ViewMaximum;
+            Ui.Click(view, "btnZoomX");
+            double half = Math.Min(at - min, max - at) / 2;
+            Assert.Equal(at - half, area.AxisX.ScaleView.ViewMinimum, 6);
+            Assert.Equal(at + half, area.AxisX.ScaleView.ViewMaximum, 6);
+            Assert.False(area.AxisY.ScaleView.IsZoomed);
+            Ui.Click(view, "btnZoomY");
+            Assert.True(area.AxisY.ScaleView.IsZoomed);
+            Ui.Click(view, "btnUndo");
+            Assert.False(area.AxisX.ScaleView.IsZoomed || area.AxisY.ScaleView.IsZoomed);
+            Ui.Click(view, "btnZoomXY");
+            Ui.Click(view, "btnZoomXY");
+            Ui.Click(view, "btnReset");
+            Assert.False(area.AxisX.ScaleView.IsZoomed || area.AxisY.ScaleView.IsZoomed);
+            Assert.True(area.CursorX.LineColor.IsEmpty);
+
+            // Under the mouse a point names its well.
+            var hover = new ToolTipEventArgs(0, 0, "", new HitTestResult { ChartElementType = ChartElementType.DataPoint, Series = amp.Series[2] });
+            Ui.Call(view, "GraphToolTipText_Show", amp, hover);
+            Assert.Contains("well3", hover.Text);
+        }
+
+        [Fact]
+        public void GraphImageTextExportsAndBatchExport()
+        {
+            string gen = RunLog.Write(Path.Combine(_dir, "run.gen"));
+            ViewResultWindow window = Open(gen);
+            ViewResultControl view = View(window);
+            Show(view, "tbpgAmp");
+            string image = Path.Combine(_dir, "amp.png");
+            Dialogs.Answer(() => Ui.Click(view, "btnSaveChart"), image);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, File.ReadAllBytes(image).Take(4));
+
+            string data = Path.Combine(_dir, "amp.txt");
+            Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), data);
+            Assert.True(File.Exists(data));
+            Show(view, "tbResult");
+            string results = Path.Combine(_dir, "results.txt");
+            Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), results);
+            Assert.True(File.Exists(results));
+
+            string second = RunLog.Write(Path.Combine(_dir, "second.gen"), channels: 2);
+            string batch = Path.Combine(_dir, "batch.txt");
+            using (var exporter = new ViewResultWindow())
+                exporter.ExportFiles(new[] { gen, second }, batch);
+            string text = File.ReadAllText(batch);
+            Assert.Contains(gen, text);
+            Assert.Contains(second + " - FAM", text);
+            Assert.Contains(second + " - HEX", text);
+        }
+
+        [Fact]
+        public void FullAndSinglePageReportsDrawTheirPages()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            // The preview asks the document for pages until one says there are no more.
+            var pages = new List<bool>();
+            bool more;
+            do
+            {
+                more = Page(view, "printDocument_PrintPage", pages);
+            } while (more && pages.Count < 10);
+            Assert.Equal(5, pages.Count);
+            Assert.All(pages, drawn => Assert.True(drawn));
+
+            foreach (string report in new[] { "printSinglePageReportE", "printSinglePageReportG", "printSinglePageReportS", "printSinglePageReportI", "printSinglePageReportF" })
+            {
+                Assert.False(Page(view, report, pages));
+            }
+            Assert.All(pages, drawn => Assert.True(drawn));
+        }
+
+        [Fact]
+        public void ChangedSettingsAreResavedAndReopened()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            var wells = Ui.Get<MelreVia.Common_UIcontrols.WellsOptionsControl>(view, "_blockWells");
+            DataGridView grid = Ui.Get<DataGridView>(wells, "dgridBlockA");
+            grid.Rows[2].Cells[2].Value = "Sample C";
+            Recolour(wells, grid, 1, System.Drawing.Color.Teal);
+            string resaved = Path.Combine(_dir, "resaved.gen");
+            Dialogs.Answer(() => Ui.Click(view, "btnSave"), "Yes", resaved);
+
+            ViewResultControl reopened = View(Open(resaved));
+            DataGridView grid2 = Ui.Get<DataGridView>(Ui.Get<MelreVia.Common_UIcontrols.WellsOptionsControl>(reopened, "_blockWells"), "dgridBlockA");
+            Assert.Equal("Sample C", grid2.Rows[2].Cells[2].Value);
+            Assert.Equal("Sample C", Ui.Get<Chart>(reopened, "AmplificationGraph").Series[2].Name);
+            Assert.Equal(System.Drawing.Color.Teal.ToArgb(), Ui.Get<Chart>(reopened, "AmplificationGraph").Series[1].Color.ToArgb());
+            Assert.Equal(0, reopened.IsResaveRequired());
+        }
+
+        /// <summary>
+        /// A colour picked for a well, as the colour dialog sets it; the wells control reads it
+        /// when the grid tells of the style change, which Mono's grid never does, so that is done
+        /// here.
+        /// </summary>
+        static void Recolour(MelreVia.Common_UIcontrols.WellsOptionsControl wells, DataGridView grid, int row, System.Drawing.Color colour)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[2];
+            grid.Rows[row].Cells[3].Style.BackColor = colour;
+            Ui.Call(wells, "dgridBlockA_CellStyleContentChanged", grid, null);
+        }
+
+        ViewResultWindow Open(string gen)
+        {
+            var window = new ViewResultWindow();
+            _forms.Add(window);
+            window.Show();
+            window.OpenFile(gen);
+            return window;
+        }
+
+        static ViewResultControl View(ViewResultWindow window)
+        {
+            return Ui.Get<ViewResultControl>(window, "_resultControl");
+        }
+
+        /// <summary>Selects a tab as a click on it does.</summary>
+        static void Show(ViewResultControl view, string tab)
+        {
+            Ui.Get<TabControl>(view, "tbctrlGraphResult").SelectedTab = Ui.Get<TabPage>(view, tab);
+            Ui.Pump(50);
+        }
+
+        /// <summary>The anneal temperature at which a well's fluorescence is half melted.</summary>
+        static double MeltAt(ViewResultControl view, int well)
+        {
+            return Ui.Get<Chart>(view, "AnnealGraph").Series[well].Points.First(p => p.YValues[0] < 22000).XValue;
+        }
+
+        /// <summary>Draws one page of a report on an A4 bitmap; notes whether anything was drawn, returns HasMorePages.</summary>
+        static bool Page(ViewResultControl view, string handler, List<bool> drawn)
+        {
+            using (var page = new System.Drawing.Bitmap(850, 1170))
+            using (var g = System.Drawing.Graphics.FromImage(page))
+            {
+                g.Clear(System.Drawing.Color.White);
+                var bounds = new System.Drawing.Rectangle(0, 0, 850, 1170);
+                var e = new System.Drawing.Printing.PrintPageEventArgs(g, bounds, bounds, new System.Drawing.Printing.PageSettings());
+                Ui.Call(view, handler, null, e);
+                int ink = 0;
+                for (int x = 60; x < 780; x += 7)
+                    for (int y = 60; y < 1100; y += 7)
+                        if (page.GetPixel(x, y).ToArgb() != System.Drawing.Color.White.ToArgb())
+                            ink++;
+                drawn.Add(ink > 20);
+                return e.HasMorePages;
+            }
+        }
+    }
+}
