@@ -17,4 +17,6 @@ fi
 mono stubs/GenieStub/bin/Debug/net48/GenieStub.exe "$@" &
 pids+=($!)
 sleep 2
-LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so" MONO_IOMAP=all mono 002_MelreVia/bin/Debug/net48/MelreVia.exe
+# Mono's chart library is unimplemented: MONO_PATH puts the chart stand-in (stubs/Charting) first.
+LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so" MONO_IOMAP=all MONO_PATH="$PWD/stubs/Charting/bin/Debug/net48" \
+    mono 002_MelreVia/bin/Debug/net48/MelreVia.exe
