@@ -22,8 +22,7 @@ namespace Tests.Results
         public ResultViewTests()
         {
             Directory.CreateDirectory(_dir);
-            Directory.CreateDirectory(Config.RetrieveApplicationPath());
-            Logger.Instance.Create(Path.Combine(_dir, "log.txt"));
+            Ui.StartLogger();
         }
 
         public void Dispose()

@@ -77,14 +77,16 @@ namespace MelreVia.Modes.Result
         }
 
         /// <summary>
-        /// The phases of a saved run are the ones its records carry (OptiCmd.PHASE: 1 preheat,
-        /// 2 isothermal, 3 cycling, 4 anneal), from its segments and its readings.
+        /// The phases of a saved run are the ones it went through (OptiCmd.PHASE: 1 preheat,
+        /// 2 isothermal, 3 cycling, 4 anneal): its phase records and the phases of its readings.
+        /// Its segments are no guide: the instrument lists the segments of every phase, those of
+        /// a phase left out with 0 cycles.
         /// </summary>
         private void CheckPhasesForFile()
         {
             var phases = new List<int>();
-            foreach (SegmentRecord segment in _exptResults.SegmentRecordData)
-                phases.Add(segment.Phase);
+            foreach (PhaseRecord phase in _exptResults.PhaseRecordData)
+                phases.Add(phase.PhaseId);
             foreach (CylRecord record in _exptResults.BlockA)
                 phases.Add(record.Phase);
             foreach (CylRecord record in _exptResults.BlockB)
