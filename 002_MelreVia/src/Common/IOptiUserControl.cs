@@ -44,6 +44,11 @@ namespace MelreVia.Common
         Isothermal,
         AmpRate,
         Anneal,
+        /// <summary>
+        /// The first type that is not plotted against time: the types before it have a time
+        /// X axis. It names Anneal's value, so the values after it do not move.
+        /// </summary>
+        eColorChange = Anneal,
         AnnealDerivative,
         Results
     }

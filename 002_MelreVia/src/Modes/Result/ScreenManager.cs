@@ -2,7 +2,6 @@ using System;
 using MelreVia.Core;
 using TelvaVia.Classes;
 using System.Windows.Forms;
-using MelreVia.Custom_MessageBox;
 using System.Drawing;
 using MelreVia.Modes.Genie;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -9,11 +9,7 @@ using System.Windows.Forms;
 using MelbeVia;
 using MelreVia.Modes.Result;
 using ValsaLio;
-using MelreVia.SupportFiles;
 using TelvaVia;
-using MelreVia.DataIO;
-using MelreVia.DataIO.Graphs;
-using TelvaVia.Classes.Records;
 using TelvaVia.Classes.Modules.Records.GenieRecords;
 
 using System.Windows.Forms.DataVisualization.Charting;
