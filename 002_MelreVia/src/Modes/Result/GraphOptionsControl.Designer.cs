@@ -81,6 +81,7 @@ namespace MelreVia.Modes.Result
             this.tbctrlOptions.Controls.Add(this.tbpgAnnealDerivative);
             this.tbctrlOptions.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tbctrlOptions.Location = new System.Drawing.Point(0, 0);
+            this.tbctrlOptions.Multiline = true;
             this.tbctrlOptions.Name = "tbctrlOptions";
             this.tbctrlOptions.SelectedIndex = 0;
             this.tbctrlOptions.Size = new System.Drawing.Size(260, 230);
@@ -97,10 +98,10 @@ namespace MelreVia.Modes.Result
             this.tbpgAmp.Controls.Add(this.nudAmpNormFrom);
             this.tbpgAmp.Controls.Add(this.lblAmpNormTo);
             this.tbpgAmp.Controls.Add(this.nudAmpNormTo);
-            this.tbpgAmp.Location = new System.Drawing.Point(4, 22);
+            this.tbpgAmp.Location = new System.Drawing.Point(4, 40);
             this.tbpgAmp.Name = "tbpgAmp";
             this.tbpgAmp.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgAmp.Size = new System.Drawing.Size(252, 204);
+            this.tbpgAmp.Size = new System.Drawing.Size(252, 186);
             this.tbpgAmp.TabIndex = 0;
             this.tbpgAmp.Text = "Amplification";
             this.tbpgAmp.UseVisualStyleBackColor = true;
@@ -210,10 +211,10 @@ namespace MelreVia.Modes.Result
             this.tbpgAmpRate.Controls.Add(this.nudAmpHeight);
             this.tbpgAmpRate.Controls.Add(this.lblAmpRateThreshold);
             this.tbpgAmpRate.Controls.Add(this.nudAmpRateThreshold);
-            this.tbpgAmpRate.Location = new System.Drawing.Point(4, 22);
+            this.tbpgAmpRate.Location = new System.Drawing.Point(4, 40);
             this.tbpgAmpRate.Name = "tbpgAmpRate";
             this.tbpgAmpRate.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgAmpRate.Size = new System.Drawing.Size(252, 204);
+            this.tbpgAmpRate.Size = new System.Drawing.Size(252, 186);
             this.tbpgAmpRate.TabIndex = 1;
             this.tbpgAmpRate.Text = "Amp Rate";
             this.tbpgAmpRate.UseVisualStyleBackColor = true;
@@ -278,7 +279,7 @@ namespace MelreVia.Modes.Result
             // rdoAmpRateFull
             // 
             this.rdoAmpRateFull.AutoSize = true;
-            this.rdoAmpRateFull.Location = new System.Drawing.Point(110, 70);
+            this.rdoAmpRateFull.Location = new System.Drawing.Point(130, 70);
             this.rdoAmpRateFull.Name = "rdoAmpRateFull";
             this.rdoAmpRateFull.TabIndex = 5;
             this.rdoAmpRateFull.TabStop = true;
@@ -350,10 +351,10 @@ namespace MelreVia.Modes.Result
             this.tbpgAnneal.Controls.Add(this.chkAnnealSmoothing);
             this.tbpgAnneal.Controls.Add(this.lblAnnealSmoothingPoints);
             this.tbpgAnneal.Controls.Add(this.nudAnnealSmoothingPoints);
-            this.tbpgAnneal.Location = new System.Drawing.Point(4, 22);
+            this.tbpgAnneal.Location = new System.Drawing.Point(4, 40);
             this.tbpgAnneal.Name = "tbpgAnneal";
             this.tbpgAnneal.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgAnneal.Size = new System.Drawing.Size(252, 204);
+            this.tbpgAnneal.Size = new System.Drawing.Size(252, 186);
             this.tbpgAnneal.TabIndex = 2;
             this.tbpgAnneal.Text = "Anneal";
             this.tbpgAnneal.UseVisualStyleBackColor = true;
@@ -406,10 +407,10 @@ namespace MelreVia.Modes.Result
             this.tbpgAnnealDerivative.Controls.Add(this.lblAnnealDerivativeThreshold);
             this.tbpgAnnealDerivative.Controls.Add(this.nudAnnealDerivativeThreshold);
             this.tbpgAnnealDerivative.Controls.Add(this.btnInvert);
-            this.tbpgAnnealDerivative.Location = new System.Drawing.Point(4, 22);
+            this.tbpgAnnealDerivative.Location = new System.Drawing.Point(4, 40);
             this.tbpgAnnealDerivative.Name = "tbpgAnnealDerivative";
             this.tbpgAnnealDerivative.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgAnnealDerivative.Size = new System.Drawing.Size(252, 204);
+            this.tbpgAnnealDerivative.Size = new System.Drawing.Size(252, 186);
             this.tbpgAnnealDerivative.TabIndex = 3;
             this.tbpgAnnealDerivative.Text = "Anneal Derivative";
             this.tbpgAnnealDerivative.UseVisualStyleBackColor = true;
@@ -490,7 +491,7 @@ namespace MelreVia.Modes.Result
             // rdoAnnealDerivativeFull
             // 
             this.rdoAnnealDerivativeFull.AutoSize = true;
-            this.rdoAnnealDerivativeFull.Location = new System.Drawing.Point(110, 95);
+            this.rdoAnnealDerivativeFull.Location = new System.Drawing.Point(130, 95);
             this.rdoAnnealDerivativeFull.Name = "rdoAnnealDerivativeFull";
             this.rdoAnnealDerivativeFull.TabIndex = 6;
             this.rdoAnnealDerivativeFull.TabStop = true;
@@ -538,10 +539,10 @@ namespace MelreVia.Modes.Result
             // tbpgNotes
             // 
             this.tbpgNotes.Controls.Add(this.txtNotes);
-            this.tbpgNotes.Location = new System.Drawing.Point(4, 22);
+            this.tbpgNotes.Location = new System.Drawing.Point(4, 40);
             this.tbpgNotes.Name = "tbpgNotes";
             this.tbpgNotes.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpgNotes.Size = new System.Drawing.Size(252, 204);
+            this.tbpgNotes.Size = new System.Drawing.Size(252, 186);
             this.tbpgNotes.TabIndex = 4;
             this.tbpgNotes.Text = "Notes";
             this.tbpgNotes.UseVisualStyleBackColor = true;
@@ -553,7 +554,7 @@ namespace MelreVia.Modes.Result
             this.txtNotes.Multiline = true;
             this.txtNotes.Name = "txtNotes";
             this.txtNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.txtNotes.Size = new System.Drawing.Size(246, 198);
+            this.txtNotes.Size = new System.Drawing.Size(246, 180);
             this.txtNotes.TabIndex = 0;
             this.txtNotes.TextChanged += new System.EventHandler(this.txtNotes_TextChanged);
             // 
