@@ -2,11 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using MelreVia;
+using MelreVia.Core;
 using MelreVia.Modes.Result;
+using Tests.Instrument;
 using Tests.Program;
+using TelvaVia.Classes;
+using TelvaVia.Classes.Modules.Records.Profile_Records;
+using TelvaVia.Interfaces;
 using ValsaLio;
 using Xunit;
 
@@ -35,56 +41,133 @@ namespace Tests.Results
         [Fact]
         public void OpenShowsEachGraphTabOfTheRun()
         {
+            string gen = StandInRun("--blocks 1", null);
             var main = new MainForm();
             _forms.Add(main);
             main.Show();
-            Ui.Call(main, "OpenResultWindow", RunLog.Write(Path.Combine(_dir, "run.gen")));
+            Ui.Call(main, "OpenResultWindow", gen);
             ViewResultWindow window = main.MdiChildren.OfType<ViewResultWindow>().Single();
-            ViewResultControl view = Ui.Get<ViewResultControl>(window, "_resultControl");
+            ViewResultControl view = View(window);
             TabControl tabs = Ui.Get<TabControl>(view, "tbctrlGraphResult");
             Assert.Equal(new[] { "Temperature", "Amplification", "Amplification Rate", "Anneal", "Anneal Derivative", "Result", "Profile" },
                 tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+            Assert.Equal(gen, window.Text);
 
-            // Block A only: its eight wells and its block and lid traces are shown.
+            // Block A only: its eight wells and its block and lid traces are shown, a point a
+            // temperature reading.
+            var log = new ExptResults();
+            log.OpenLogFile(gen);
             Chart temperature = Ui.Get<Chart>(view, "TemperatureGraph");
             Assert.Equal(Enumerable.Range(0, 20).Select(s => s < 8 || s == 16 || s == 17), temperature.Series.Select(s => s.Enabled));
-            Assert.Equal(4 + 80 + 141, temperature.Series[0].Points.Count);
-            Assert.Equal(100, temperature.Series[17].Points[0].YValues[0]);
+            Assert.Equal(log.BlockATempRecordData.Count, temperature.Series[0].Points.Count);
+            Assert.Equal(100, temperature.Series[17].Points[0].YValues[0], 0);
 
-            var counts = new Dictionary<string, int>();
-            foreach (var chart in new[] { "AmplificationGraph", "AmplificationRateGraph", "AnnealGraph", "AnnealDerivativeGraph" })
+            int amplification = log.BlockA.Count(r => r.Phase == 2), anneal = log.BlockA.Count(r => r.Phase == 4);
+            var counts = new[] { "tbpgAmp", "tbpgAmpRate", "tbpgAnneal", "tbpgAnnealDerivative" }.Select(tab =>
             {
-                tabs.SelectedTab = (TabPage)Ui.Get<Chart>(view, chart).Parent;
-                Ui.Pump(50);
-                counts[chart] = Ui.Get<Chart>(view, chart).Series[0].Points.Count;
-            }
-            Assert.Equal(80, counts["AmplificationGraph"]);
-            Assert.InRange(counts["AmplificationRateGraph"], 70, 80);
-            Assert.Equal(141, counts["AnnealGraph"]);
-            Assert.InRange(counts["AnnealDerivativeGraph"], 100, 141);
+                Show(view, tab);
+                return Ui.Get<TabPage>(view, tab).Controls.OfType<Chart>().Single().Series[0].Points.Count;
+            }).ToArray();
+            Assert.Equal(amplification, counts[0]);
+            Assert.Equal(amplification - 2, counts[1]);
+            Assert.Equal(anneal, counts[2]);
+            Assert.True(counts[3] > anneal / 2);
 
-            tabs.SelectedIndex = 5;
-            Ui.Pump(50);
-            Assert.NotEmpty(view.dgridResults.Rows);
-            tabs.SelectedIndex = 6;
-            Assert.Equal(1, tabs.SelectedTab.Controls.Count);
+            Show(view, "tbResult");
+            Assert.Equal(8, view.dgridResults.Rows.Cast<DataGridViewRow>().Count(r => (string)r.Cells[0].Value == "Amp Time"));
+            Show(view, "tbpgProfile");
+            Assert.IsType<MelreVia.Modes.Genie.UcThermalProfile>(Ui.Get<TabPage>(view, "tbpgProfile").Controls[0]);
         }
 
         [Fact]
         public void ChoosingAChannelShowsItsReadings()
         {
-            ViewResultWindow window = Open(RunLog.Write(Path.Combine(_dir, "multi.gen"), channels: 2));
+            string gen = StandInRun("--blocks 1 --channels 1,2", "1 2");
+            ViewResultWindow window = Open(gen);
             ViewResultControl view = View(window);
             Assert.True(Ui.Get<Panel>(window, "pnlChannel").Visible);
             ComboBox channel = Ui.Get<ComboBox>(window, "cmbChannel");
-            Assert.Equal(new[] { "FAM", "HEX" }, channel.Items.Cast<string>());
+            Assert.Equal(new[] { "Ch1", "Ch2" }, channel.Items.Cast<string>());
             Assert.Equal(0, channel.SelectedIndex);
-            Show(view, "tbpgAnneal");
-            Assert.InRange(MeltAt(view, 0), RunLog.Tm(0, 1) - 0.5, RunLog.Tm(0, 1) + 0.5);
 
-            channel.SelectedIndex = 1;
-            Show(view, "tbpgAnneal");
-            Assert.InRange(MeltAt(view, 0), RunLog.Tm(0, 2) - 0.5, RunLog.Tm(0, 2) + 0.5);
+            var log = new ExptResults();
+            log.OpenLogFile(gen);
+            foreach (int number in new[] { 1, 2 })
+            {
+                channel.SelectedIndex = number - 1;
+                Show(view, "tbpgAnneal");
+                int[] readings = log.MultiChannelBlockA.Where(r => r.ChannelNumber == number && r.Phase == 4).Select(r => r.Fluoroscence[0]).ToArray();
+                Assert.Equal(readings.Select(f => (double)f), Ui.Get<Chart>(view, "AnnealGraph").Series[0].Points.Select(p => p.YValues[0]));
+            }
+        }
+
+        [Fact]
+        public void GraphOptionsChangeThePlots()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            GraphOptionsControl options = Ui.Get<GraphOptionsControl>(view, "_grphOptions");
+            Chart amp = Ui.Get<Chart>(view, "AmplificationGraph");
+            Show(view, "tbpgAmp");
+            // Normalised to the first three minutes' mean, then as read.
+            Assert.Equal(1.0, amp.Series[0].Points[0].YValues[0], 1);
+            Ui.Get<CheckBox>(options, "chkAmpNormalization").Checked = false;
+            Assert.InRange(amp.Series[0].Points[0].YValues[0], 1000, 1005);
+            double[] raw = amp.Series[0].Points.Select(p => p.YValues[0]).ToArray();
+            Ui.Get<CheckBox>(options, "chkAmpSmoothing").Checked = true;
+            Assert.NotEqual(raw, amp.Series[0].Points.Select(p => p.YValues[0]).ToArray());
+
+            // Thresholds above the peaks leave the wells without an amplification time or a Tm.
+            Show(view, "tbResult");
+            Assert.Equal(7, Results(view, "Amp Time").Count(v => v.Length > 1));
+            Assert.Equal(7, Results(view, "Anneal Derivative").Count(v => v.Length > 1));
+            Ui.Get<NumericUpDown>(options, "nudAmpRateThreshold").Value = 5;
+            Ui.Get<NumericUpDown>(options, "nudAnnealDerivativeThreshold").Value = Ui.Get<NumericUpDown>(options, "nudAnnealDerivativeThreshold").Maximum;
+            Assert.Empty(Results(view, "Amp Time"));
+            Assert.Empty(Results(view, "Anneal Derivative"));
+
+            // Invert turns the melt peaks over.
+            Show(view, "tbpgAnnealDerivative");
+            Chart derivative = Ui.Get<Chart>(view, "AnnealDerivativeGraph");
+            Assert.True(derivative.Series[0].Points.Max(p => p.YValues[0]) > 5000);
+            Ui.Click(options, "btnInvert");
+            Assert.True(derivative.Series[0].Points.Min(p => p.YValues[0]) < -5000);
+
+            Ui.Get<TextBox>(options, "txtNotes").Text = "diluted 1:10";
+            Assert.Equal("diluted 1:10", Ui.Get<ExptResults>(view, "_exptResults").ProfileNotesSettings.Notes);
+            Assert.True(Ui.Get<bool>(view, "_isResave"));
+        }
+
+        [Fact]
+        public void ResultsListAmplificationTimesMeltPeaksAndGenotypes()
+        {
+            ViewResultControl view = View(Open(RunLog.Write(Path.Combine(_dir, "run.gen"))));
+            Show(view, "tbResult");
+            // Each well's amplification time, 1.5 min after the one before; well 8 (no template) none.
+            TimeSpan[] times = Results(view, "Amp Time").Where(v => v.Length > 1).Select(TimeSpan.Parse).ToArray();
+            Assert.Equal(7, times.Length);
+            Assert.All(times.Zip(times.Skip(1), (a, b) => (b - a).TotalSeconds), step => Assert.InRange(step, 75, 105));
+            string[] peaks = Results(view, "Anneal Derivative");
+            for (int well = 0; well < 7; well++)
+                Assert.InRange(double.Parse(peaks[well], System.Globalization.CultureInfo.InvariantCulture), RunLog.Tm(well) - 0.3, RunLog.Tm(well) + 0.3);
+            Assert.Equal("", peaks[7]);
+
+            // SNP calling (set in the profile, saved in the log): peak 1 at 77-81 °C, peak 2 at
+            // 81-86 °C; the call is the profile's result for the peaks a well shows.
+            var settings = new SNPSettingsRecord
+            {
+                SNPDetect = 1, peak1enable = 1, p1t1 = 77, p1t2 = 81, p1thresh = 1000, peak2enable = 1, p2t1 = 81, p2t2 = 86, p2thresh = 1000,
+            };
+            var calling = new SNPCallingRecord { res1 = 21, res2 = 5, res3 = 1, res4 = 9 };
+            ViewResultWindow window = Open(RunLog.Write(Path.Combine(_dir, "snp.gen"), 2, new IRecord[] { settings, calling }));
+            window.Size = new System.Drawing.Size(1200, 900);
+            view = View(window);
+            Show(view, "tbResult");
+            Ui.Pump(200);
+            DataGridViewRow[] rows = view.dgridResults.Rows.Cast<DataGridViewRow>().ToArray();
+            Assert.Equal(1 + 8 * 2, rows.Length);
+            // Wells 1-4 (Tm 77.5-80.5) show peak 1, wells 5-7 (81.5-83.5) peak 2, well 8 neither.
+            Assert.Equal(new[] { "Normal (A)", "Normal (A)", "Normal (A)", "Normal (A)", "SNP (A)", "SNP (A)", "SNP (A)", "No Result" },
+                Enumerable.Range(0, 8).Select(well => rows[1 + 2 * well].Cells[4].Value));
         }
 
         [Fact]
@@ -234,6 +317,41 @@ namespace Tests.Results
             grid.CurrentCell = grid.Rows[row].Cells[2];
             grid.Rows[row].Cells[3].Style.BackColor = colour;
             Ui.Call(wells, "dgridBlockA_CellStyleContentChanged", grid, null);
+        }
+
+        /// <summary>
+        /// A run on the instrument stand-in, as the profile screen starts it (preheat, 10 min
+        /// isothermal, anneal 95 to 70 °C), logged in real time until the block finishes.
+        /// </summary>
+        string StandInRun(string device, string channels)
+        {
+            string gen = Path.Combine(_dir, "standin.gen");
+            using (var stand = new StandIn(device + " --speed 200 --rate 10"))
+            {
+                GenieInstrument genie = InstrumentTests.Connect(stand);
+                ExptResults profile = InstrumentTests.Profile("Standin");
+                profile.ThermalProfileSettings.IsothermalTime = 10;
+                profile.ThermalProfileSettings.AnnealStartTemperature = 95;
+                profile.ThermalProfileSettings.AnnealEndTemperature = 70;
+                profile.AdvancedSettings.AnnealRate = 0.25f;
+                if (channels != null)
+                    profile.selectedChannels = channels;
+                genie.InitBlock(0);
+                genie.RunExperiment(0, profile, gen);
+                for (DateTime end = DateTime.Now.AddSeconds(120); genie.GetBlock(0).BlockStatus != eStatus.Finished; Thread.Sleep(200))
+                    Assert.True(DateTime.Now < end, "the stand-in run did not finish");
+                genie.StopLogging(true, 0);
+                Thread.Sleep(3500); // the log writer flushes every 3 s, then closes
+                genie.DisconnectPort();
+            }
+            return gen;
+        }
+
+        /// <summary>Column 3 of the result rows of one kind, in well order.</summary>
+        static string[] Results(ViewResultControl view, string kind)
+        {
+            return view.dgridResults.Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells[0].Value == kind)
+                .Select(r => ((string)r.Cells[3].Value ?? "").Trim()).ToArray();
         }
 
         ViewResultWindow Open(string gen)

@@ -14,7 +14,7 @@ namespace Tests.Results
     /// a temperature record (a phase record first when the phase changes) and a fluorescence
     /// record. Block A, wells 1-8: a preheat, 20 min isothermal with readings every 15 s, then an
     /// anneal from 60 to 95 °C. Well w (0-6) amplifies with its midpoint at 6 + 1.5 w minutes and
-    /// melts at 78 + w °C; well 8 (index 7) holds no template.
+    /// melts at 77.5 + w °C (4 °C more a channel); well 8 (index 7) holds no template.
     /// </summary>
     static class RunLog
     {
@@ -22,7 +22,7 @@ namespace Tests.Results
 
         public static double Midpoint(int well) => 6 + 1.5 * well;
 
-        public static double Tm(int well, int channel = 1) => 78 + well + 4 * (channel - 1);
+        public static double Tm(int well, int channel = 1) => 77.5 + well + 4 * (channel - 1);
 
         /// <summary>Writes the log; channels > 0 makes it a multi-channel run with that many channels.</summary>
         public static string Write(string path, int channels = 0, IEnumerable<IRecord> profile = null)

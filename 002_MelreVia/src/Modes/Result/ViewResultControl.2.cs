@@ -875,7 +875,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
                                                             
                                                             // Stopping at the first match means each slot adds
@@ -913,7 +913,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -949,7 +949,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -985,7 +985,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -1076,7 +1076,7 @@ namespace MelreVia.Modes.Result
                                                         tempStr[charIndex] = charValue[charIndex];
                                                     }
 
-                                                    string finalValue = new string(tempStr);
+                                                    string finalValue = new string(tempStr, 0, len);
                                                     _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
                                                 }
 
@@ -1139,7 +1139,7 @@ namespace MelreVia.Modes.Result
                                                         tempStr[i] = tempValue[i];
                                                     }
 
-                                                    string finalVal = new string(tempStr);
+                                                    string finalVal = new string(tempStr, 0, tempLen);
                                                     _annealDerivativeInterpolatedPeaks[wellIndex + startWellGraphIndex].Add(finalVal);
                                                 }
                                             }
