@@ -251,20 +251,24 @@ namespace Tests.Results
 
             string data = Path.Combine(_dir, "amp.txt");
             Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), data);
-            Assert.True(File.Exists(data));
+            string[] lines = File.ReadAllLines(data);
+            Assert.Equal("Amplification Data", lines[0]);
+            Assert.StartsWith("Time (mm:ss)\twell1\twell2", lines[1]);
+            Assert.Equal(2 + 80, lines.Length);
             Show(view, "tbResult");
             string results = Path.Combine(_dir, "results.txt");
             Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), results);
-            Assert.True(File.Exists(results));
+            Assert.Contains(File.ReadAllLines(results), line => line.StartsWith("Anneal Derivative\t1\twell1\t77."));
 
+            // The batch: a line a well of each file, a multi-channel file once a channel.
             string second = RunLog.Write(Path.Combine(_dir, "second.gen"), channels: 2);
             string batch = Path.Combine(_dir, "batch.txt");
             using (var exporter = new ViewResultWindow())
                 exporter.ExportFiles(new[] { gen, second }, batch);
-            string text = File.ReadAllText(batch);
-            Assert.Contains(gen, text);
-            Assert.Contains(second + " - FAM", text);
-            Assert.Contains(second + " - HEX", text);
+            lines = File.ReadAllLines(batch);
+            Assert.StartsWith("File\tWell\t", lines[0]);
+            Assert.Equal(new[] { gen, second + " - FAM", second + " - HEX" }.SelectMany(f => Enumerable.Repeat(f, 8)),
+                lines.Skip(1).Select(line => line.Split('\t')[0]));
         }
 
         [Fact]
@@ -317,6 +321,21 @@ namespace Tests.Results
             grid.CurrentCell = grid.Rows[row].Cells[2];
             grid.Rows[row].Cells[3].Style.BackColor = colour;
             Ui.Call(wells, "dgridBlockA_CellStyleContentChanged", grid, null);
+        }
+
+        [Fact]
+        public void AFileWithoutRunDataIsRefused()
+        {
+            // A profile (its settings, no readings) opened as a run.
+            string profile = Path.Combine(_dir, "profile.gen");
+            ExptResults saved = InstrumentTests.Profile("Profile");
+            saved.ProfileNotesSettings.Notes = "";
+            saved.SaveProfile(profile);
+            var window = new ViewResultWindow();
+            _forms.Add(window);
+            window.Show();
+            Dialogs.Answer(() => window.OpenFile(profile), "OK");
+            Assert.True(window.IsDisposed);
         }
 
         /// <summary>
