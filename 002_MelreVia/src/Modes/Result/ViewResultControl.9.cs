@@ -190,7 +190,6 @@ namespace MelreVia.Modes.Result
 
             _activeGraph = eGraphTypes.Temperature;
             tbctrlGraphResult.SelectedTab = tbpgTemp;
-            _grphOptions.SetActiveGraph(tbpgTemp.Text);
             RefreshGraphResults();
             // Filling in the options and wells raised their change events: a file just opened
             // has no changes to save.
