@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
 using MelreVia.Common;
-using MelreVia.FileOperations;
 using System.Windows.Forms;
-using MelreVia.Modes.Common;
-using MelreVia.MeltCurve;
-using MelreVia.CommunicationLibrary;
-using MelreViaOS;
 
 namespace MelreVia.Modes.Result
 {
@@ -880,7 +875,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
                                                             
                                                             // Stopping at the first match means each slot adds
@@ -918,7 +913,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -954,7 +949,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -990,7 +985,7 @@ namespace MelreVia.Modes.Result
                                                                 tempStr[charIndex] = charValue[charIndex];
                                                             }
 
-                                                            string finalValue = new string(tempStr);
+                                                            string finalValue = new string(tempStr, 0, len);
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
 
                                                             break;
@@ -1081,7 +1076,7 @@ namespace MelreVia.Modes.Result
                                                         tempStr[charIndex] = charValue[charIndex];
                                                     }
 
-                                                    string finalValue = new string(tempStr);
+                                                    string finalValue = new string(tempStr, 0, len);
                                                     _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add(finalValue);
                                                 }
 
@@ -1144,7 +1139,7 @@ namespace MelreVia.Modes.Result
                                                         tempStr[i] = tempValue[i];
                                                     }
 
-                                                    string finalVal = new string(tempStr);
+                                                    string finalVal = new string(tempStr, 0, tempLen);
                                                     _annealDerivativeInterpolatedPeaks[wellIndex + startWellGraphIndex].Add(finalVal);
                                                 }
                                             }
