@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using MelreVia.Properties;
 using TelvaVia;
+using MelreVia.Modes.Result;
 using System.Drawing.Imaging;
 using ValsaLio;
 namespace MelreVia.Modes.Genie
