@@ -74,7 +74,7 @@ namespace MelreVia.Modes.Result
 
         #endregion
 
-        private System.Windows.Forms.Label lblMessage;
+        protected System.Windows.Forms.Label lblMessage;
         private System.Windows.Forms.Button btnYes;
         private System.Windows.Forms.Button btnNo;
     }

@@ -1,16 +1,16 @@
-using System.Windows.Forms;
-
 namespace MelreVia.Modes.Result
 {
     /// <summary>
-    /// Asks before a running block is stopped. Yes closes it with DialogResult.Yes; No
-    /// and Esc with DialogResult.No; only Yes goes on.
+    /// Asks before a running block is stopped: AdvanceMessageBox with its own question. Yes
+    /// closes it with DialogResult.Yes; No and Esc with DialogResult.No; only Yes goes on.
     /// </summary>
-    public partial class StopRunMessageBox : Form
+    public class StopRunMessageBox : AdvanceMessageBox
     {
         public StopRunMessageBox()
         {
-            InitializeComponent();
+            lblMessage.Text = "Stop the run on this block?";
+            Name = "StopRunMessageBox";
+            Text = "Stop Run";
         }
     }
 }

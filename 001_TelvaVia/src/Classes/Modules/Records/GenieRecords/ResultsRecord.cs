@@ -5,7 +5,7 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
 
     /// <summary>
     /// Defines the <see cref="ResultsRecord" />: the Results data record (FE 77). Its body is kept as read and written
-    /// back unchanged.
+    /// back unchanged. OverallResultsRecord is the same under its own code.
     /// </summary>
     public class ResultsRecord : Record, IRecord
     {
@@ -17,12 +17,21 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         /// <summary>
         /// Class Code
         /// </summary>
-        private const byte ClassCode = 0x77;
+        private readonly byte ClassCode;
 
         /// <summary>
         /// The record body, without the header.
         /// </summary>
         private byte[] data = new byte[0];
+
+        public ResultsRecord() : this(0x77)
+        {
+        }
+
+        protected ResultsRecord(byte classCode)
+        {
+            ClassCode = classCode;
+        }
 
         /// <summary>
         /// Gets the bytes for the record.
@@ -57,7 +66,7 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         /// <returns>Returns string.</returns>
         public override string ToString()
         {
-            return string.Format("ResultsRecord: Data = {0}", BitConverter.ToString(this.data));
+            return string.Format("{0}: Data = {1}", GetType().Name, BitConverter.ToString(this.data));
         }
     }
 }
