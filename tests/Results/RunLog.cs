@@ -10,7 +10,7 @@ namespace Tests.Results
 {
     /// <summary>
     /// Run logs (.gen) written through the program's own logging, with the records a run queues
-    /// (004 Block.cs, MultiChannelBlock.cs): start, name, header lines, segments, then per reading
+    /// (004 Block.cs, MultiChannelBlock.cs): start, name, header lines, segments, wells, then per reading
     /// a temperature record (a phase record first when the phase changes) and a fluorescence
     /// record. Block A, wells 1-8: a preheat, 20 min isothermal with readings every 15 s, then an
     /// anneal from 60 to 95 °C. Well w (0-6) amplifies with its midpoint at 6 + 1.5 w minutes and
@@ -39,6 +39,8 @@ namespace Tests.Results
             q(new SegmentRecord { Phase = 1, Segment = 1, Temperature = 95, Hold = 60, Rate = 4, Usage = "P" });
             q(new SegmentRecord { Phase = 2, Segment = 1, Temperature = 65, Hold = 1200, Measure = 1, Period = 15, Rate = 4, Usage = "I" });
             q(new SegmentRecord { Phase = 4, Segment = 1, Temperature = 95, Hold = 0, Measure = 1, Period = 5, Rate = 0.05f, Usage = "A" });
+            for (int w = 1; w <= Wells; w++)
+                q(new WellRecord { WellNumber = w, WellName = "well" + w });
 
             int phase = 0;
             float time = 0;

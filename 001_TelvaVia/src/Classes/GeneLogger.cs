@@ -728,13 +728,13 @@ namespace TelvaVia.Classes
                         recordA3.Read(reader, recordLength);
 
                         // Well names are matched to wells by index. In block B, indexes from 8 up
-                        // map back onto the stored wells, so index 9 names well 1. A name is
-                        // applied only if a well exists at that index (a run's own log has none).
-                        if (_blockNumber == 0 && _profileWellIndex < 8 && _profileWellIndex < _geneResults.WellRecordData.Count)
+                        // map back onto the stored wells, so index 9 names well 1. Otherwise a
+                        // name is applied only if a well exists at that index.
+                        if (_blockNumber == 0 && _profileWellIndex < 8)
                         {
                             _geneResults.WellRecordData[_profileWellIndex].WellName = recordA3.WellName;
                         }
-                        else if (_blockNumber == 1 && _profileWellIndex >= 8 && _profileWellIndex - 8 < _geneResults.WellRecordData.Count)
+                        else if (_blockNumber == 1 && _profileWellIndex >= 8)
                         {
                             _geneResults.WellRecordData[_profileWellIndex - 8].WellName = recordA3.WellName;
                         }

@@ -168,9 +168,9 @@ namespace MelreVia.Modes.Result
             // refresh.
             _isFirstTime = true;
             InitializeControls();
-            // A log without well records (a run's own log has none) shows the names of its well
-            // settings, where a re-save keeps them; the series take the names as they are shown
-            // (without the file's zero padding), and each refresh copies them back.
+            // A log without well records shows the names of its well settings, where a re-save
+            // keeps them; the series take the names as they are shown (without the file's zero
+            // padding), and each refresh copies them back.
             if (_exptResults.WellRecordData.Count == 0)
             {
                 for (var well = 0; well < 16; well++)
