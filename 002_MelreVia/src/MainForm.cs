@@ -94,8 +94,42 @@ namespace MelreVia
             window.Activate();
         }
 
+        /// <summary>
+        /// The profile screen's Run: the run gets a window of its own, one a selected channel on a
+        /// multi-channel instrument (the first starts the run, each shows its channel), titled
+        /// with the run's file. A toolStrip1 button named after the file brings the window
+        /// forward; the window's FormClosed removes it.
+        /// </summary>
         private void CreateRunWindow(TelvaVia.Classes.ExptResults exptResults, string fileName, int blockSelected, List<string> channels)
         {
+            exptResults.selectedChannels = string.Join(" ", channels);
+            for (int repeat = 0; repeat < Math.Max(channels.Count, 1); repeat++)
+            {
+                RunExperimentWindow window = new RunExperimentWindow();
+                window.MdiParent = this;
+                window.Dock = DockStyle.Fill;
+                window.InitUIState(_selectedInstrument, exptResults, fileName, new Point(ClientSize), blockSelected, repeat, channels.Count);
+                window.Text = fileName;
+                ToolStripButton item = new ToolStripButton(new System.IO.FileInfo(fileName).Name.Replace(".gen", ""));
+                item.Click += (sender, e) => ShowRunWindow(window, fileName);
+                toolStrip1.Items.Add(item);
+                window.Show();
+            }
+        }
+
+        private void ShowRunWindow(Form window, string fileName)
+        {
+            // A closing window removes the first button of its file, which may be another
+            // channel's: that button then brings forward a window of the file still open.
+            if (window.IsDisposed)
+            {
+                window = MdiChildren.FirstOrDefault(f => f.Text == fileName);
+            }
+            if (window != null)
+            {
+                window.BringToFront();
+                window.Activate();
+            }
         }
 
         /// <summary>

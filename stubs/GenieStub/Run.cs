@@ -1,8 +1,9 @@
 // Stand-in for the instrument (not project code): plays one run from the segments the program sent.
 // Temperatures ramp and hold as the segments say; fluorescence rises along a sigmoid through the
 // amplification (IsoThermal over time, Cycling over cycles) and falls as the melt (Anneal) passes
-// each well's melting temperature. Device time runs Options.Speed times faster than real time, and
-// at most Options.Rate data lines a second go out per block.
+// each well's melting temperature, on a scale the program's default thresholds fit. Device time
+// runs Options.Speed times faster than real time, and at most Options.Rate data lines a second go
+// out per block.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -50,6 +51,10 @@ namespace GenieStub
         const double EndDelay = 1.5;     // real seconds after the last data line before END
         const double MaxRate = 4.0;      // °C/s when a segment gives rate 0
         const int Wells = 8;
+        // The readings' scale: a well's melt peak (its fluorescence's fall per °C) stands well above
+        // the results view's default peak threshold (5000) in every channel, as the program's
+        // defaults expect of the instrument.
+        const double Scale = 10;
 
         sealed class Step
         {
@@ -192,7 +197,8 @@ namespace GenieStub
                     {
                         double from = temp, start = now, rate = s.Rate > 0 ? s.Rate : MaxRate;
                         double ramp = Math.Abs(s.Temp - from) / rate;
-                        double period = s.Measure < 0 && s.Period > 0 ? s.Period / 1000.0 : 0;
+                        // A period of 0 (the anneal's default) measures as often as the device can: each second.
+                        double period = s.Measure < 0 ? (s.Period > 0 ? s.Period / 1000.0 : 1) : 0;
                         double nextTemp = start + tempEvery, nextMeas = period > 0 ? start + period : double.MaxValue;
                         while (!Skipped(ph))
                         {
@@ -251,7 +257,7 @@ namespace GenieStub
                 int well = x * Wells + w;
                 bool negative = w == Wells - 1 || (ch > 0 && (w + ch) % 5 == 4);   // no-template wells
                 double baseLine = 1000 + 25 * w + 150 * ch;
-                double amp = negative ? 0 : 6000 * (1 - 0.18 * ch) * (1 - 0.04 * w);
+                double amp = negative ? 0 : 6000 * (1 - 0.1 * ch) * (1 - 0.04 * w);
                 double level;
                 if (st.Phase == 2 || st.Phase == 3)
                 {
@@ -267,7 +273,7 @@ namespace GenieStub
                     level = product[x, w, ch] / (1 + Math.Exp((blockTemp - tm) / 0.8));
                 }
                 else level = 0;
-                sb.Append(',').Append(((int)Math.Round(baseLine + amp * level + Jitter(12) + well)).ToString(CultureInfo.InvariantCulture));
+                sb.Append(',').Append(((int)Math.Round(Scale * (baseLine + amp * level + Jitter(12)) + well)).ToString(CultureInfo.InvariantCulture));
             }
             return sb.ToString();
         }

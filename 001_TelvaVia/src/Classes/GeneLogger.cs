@@ -276,6 +276,10 @@ namespace TelvaVia.Classes
             if (writer == null)
                 throw new ArgumentNullException("writer is null");
 
+            // A real-time writer told to stop closes its file first: it would otherwise flush into
+            // and close this writer, and leave its own file without its last records.
+            if (_stopLogging && _writerThread != null)
+                _writerThread.Join();
             // Restarting from 0 means a new log file receives every record already in the queue,
             // not only new ones.
             _logStartIndex = 0;

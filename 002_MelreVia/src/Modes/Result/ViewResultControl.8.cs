@@ -59,8 +59,9 @@ namespace MelreVia.Modes.Result
 
             if (_currentGenie.IsMultiChannel())
             {
-                // Multi-channel runs map repeat 0 to channel 1, repeat 1 to channel 2, and so on.
-                ActiveChannelIndex = repeatTime + 1;
+                // A multi-channel run shows one of its selected channels in each window: repeat 0
+                // the first of selectedChannels, repeat 1 the second, and so on.
+                ActiveChannelIndex = int.Parse(result.selectedChannels.Split(' ')[repeatTime]);
             }
             // to avoid the overriding of blocktype from QTP Run or Current Run
             if (repeatTime == 0)
