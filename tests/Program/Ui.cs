@@ -20,6 +20,13 @@ namespace Tests.Program
     /// <summary>Reaches a screen's own controls and handlers, as a user's click would.</summary>
     static class Ui
     {
+        static Ui()
+        {
+            // Mono's file dialogs open in the last folder used, else in the home's Desktop, and stop
+            // on a message box of their own where that is missing (the tests' home has none).
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Desktop"));
+        }
+
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         public static T Get<T>(object owner, string field)
