@@ -63,6 +63,10 @@ namespace GenieStub
         /// A link left by an earlier stand-in (dangling, or to this pty's reused name) is replaced.</summary>
         public void Link(string path)
         {
+            // A link under another name that a killed stand-in left to this pty's reused name would
+            // show the program one line twice.
+            foreach (string other in Directory.GetFiles("/dev", "ttyUSB*"))
+                if (ReadLink(other) == SlavePath) unlink(other);
             for (int n = 0; n < 256; n++)
             {
                 string p = path ?? "/dev/ttyUSB" + n;
