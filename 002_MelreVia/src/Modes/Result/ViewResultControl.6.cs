@@ -359,6 +359,15 @@ namespace MelreVia.Modes.Result
         /// </summary>
         private void btnGenerateReport_Click(object sender, EventArgs e)
         {
+            PreviewReport(printDocument_PrintPage, BeginPrintHandler);
+        }
+
+        /// <summary>
+        /// Previews a report (the full one or a single page): the page handler draws the pages and
+        /// the begin-print handler asks for the printer.
+        /// </summary>
+        private void PreviewReport(PrintPageEventHandler printPage, PrintEventHandler beginPrint)
+        {
             var lastActivegrph = _activeGraph;
             var tpTab = tbctrlGraphResult.SelectedTab;
             tbctrlGraphResult.SelectedTab = tbpgProfile;
@@ -368,9 +377,9 @@ namespace MelreVia.Modes.Result
             // fire for both.
             _printDocument2 = _printDocument1;
             _printPreviewDialog = new PrintPreviewDialog();
-            _printDocument1.PrintPage += printDocument_PrintPage;
+            _printDocument1.PrintPage += printPage;
             _printPreviewDialog.Document = _printDocument1;
-            _printPreviewDialog.Document.BeginPrint += BeginPrintHandler;
+            _printPreviewDialog.Document.BeginPrint += beginPrint;
             _pageNumber = 1;
             var printPreviewDialogForm = (Form)_printPreviewDialog;
             printPreviewDialogForm.WindowState = FormWindowState.Maximized;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using MelreVia.Common;
@@ -450,50 +449,27 @@ namespace MelreVia.Modes.Result
 
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PreviewSinglePageReport(printSinglePageReportE, BeginPrintHandlerE);
+            PreviewReport(printSinglePageReportE, BeginPrintHandlerE);
         }
 
         private void deutschToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PreviewSinglePageReport(printSinglePageReportG, BeginPrintHandlerG);
+            PreviewReport(printSinglePageReportG, BeginPrintHandlerG);
         }
 
         private void espanolToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PreviewSinglePageReport(printSinglePageReportS, BeginPrintHandlerS);
+            PreviewReport(printSinglePageReportS, BeginPrintHandlerS);
         }
 
         private void italianoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PreviewSinglePageReport(printSinglePageReportI, BeginPrintHandlerI);
+            PreviewReport(printSinglePageReportI, BeginPrintHandlerI);
         }
 
         private void francaisToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            PreviewSinglePageReport(printSinglePageReportF, BeginPrintHandlerF);
-        }
-
-        /// <summary>
-        /// Previews the single-page report as btnGenerateReport_Click previews the full one: the
-        /// page handler draws the page and the begin-print handler asks for the printer.
-        /// </summary>
-        private void PreviewSinglePageReport(PrintPageEventHandler printPage, PrintEventHandler beginPrint)
-        {
-            var lastActivegrph = _activeGraph;
-            var tpTab = tbctrlGraphResult.SelectedTab;
-            tbctrlGraphResult.SelectedTab = tbpgProfile;
-            _printDocument1 = new PrintDocument();
-            _printDocument2 = _printDocument1;
-            _printPreviewDialog = new PrintPreviewDialog();
-            _printDocument1.PrintPage += printPage;
-            _printPreviewDialog.Document = _printDocument1;
-            _printPreviewDialog.Document.BeginPrint += beginPrint;
-            _pageNumber = 1;
-            ((Form)_printPreviewDialog).WindowState = FormWindowState.Maximized;
-            _printPreviewDialog.ShowDialog();
-            tbctrlGraphResult.SelectedTab = tpTab;
-            _activeGraph = lastActivegrph;
-            RefreshGraphResults();
+            PreviewReport(printSinglePageReportF, BeginPrintHandlerF);
         }
     }
 }
