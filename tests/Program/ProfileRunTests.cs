@@ -9,6 +9,7 @@ using Tests.Instrument;
 using ValsaLio;
 using Xunit;
 using static Tests.Program.ProfileTests;
+using static Tests.Program.Ui;
 
 namespace Tests.Program
 {

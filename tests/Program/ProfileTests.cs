@@ -11,6 +11,7 @@ using MelreVia.Modes.Genie;
 using TelvaVia.Classes;
 using ValsaLio;
 using Xunit;
+using static Tests.Program.Ui;
 
 namespace Tests.Program
 {
@@ -240,11 +241,6 @@ namespace Tests.Program
         internal static void Press(object owner, string button)
         {
             Ui.Call(Get<Button>(owner, button), "OnClick", EventArgs.Empty);
-        }
-
-        internal static T Get<T>(object owner, string field)
-        {
-            return Ui.Get<T>(owner, field);
         }
 
         static UcThermalProfile Thermal(ProfileUC screen)

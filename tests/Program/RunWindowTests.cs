@@ -14,6 +14,7 @@ using Tests.Instrument;
 using Tests.Results;
 using Xunit;
 using static Tests.Program.ProfileTests;
+using static Tests.Program.Ui;
 
 namespace Tests.Program
 {
@@ -230,16 +231,5 @@ namespace Tests.Program
             return Get<ViewResultControl>(window, "_experimentUC");
         }
 
-        static void Show(ViewResultControl view, string tab)
-        {
-            Get<TabControl>(view, "tbctrlGraphResult").SelectedTab = Get<TabPage>(view, tab);
-            Ui.Pump(50);
-        }
-
-        static void WaitUntil(Func<bool> condition, string what)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(90); !condition(); Ui.Pump(100))
-                Assert.True(DateTime.Now < end, "not reached: " + what);
-        }
     }
 }

@@ -28,7 +28,7 @@ namespace Tests.Program
                 try
                 {
                     // Under Mono the USB monitor can't start: the window logs that and goes on.
-                    Assert.True(WaitUntil(() => File.Exists(log) && File.ReadAllText(log).Contains("MonitorUsb"), 30));
+                    Ui.WaitUntil(() => File.Exists(log) && File.ReadAllText(log).Contains("MonitorUsb"), "the log's MonitorUsb line", 30);
                     Assert.False(program.WaitForExit(2000));
                 }
                 finally
@@ -45,23 +45,15 @@ namespace Tests.Program
             {
                 form.Show();
                 ImageButton button = null;
-                Assert.True(WaitUntil(() =>
+                Ui.WaitUntil(() =>
                 {
-                    Ui.Pump(100);
                     button = Ui.Get<FlowLayoutPanel>(form, "pnlInstruments").Controls.OfType<ImageButton>()
                         .FirstOrDefault(b => b.Text == "GS-0301");
                     return button != null && button.BatteryPercentage == "100";
-                }, 60));
+                }, "the instrument's button", 60);
                 Assert.Equal("FULL", button.BatteryStatus);
                 form.Close();
             }
-        }
-
-        static bool WaitUntil(Func<bool> condition, int seconds)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; System.Threading.Thread.Sleep(100))
-                if (condition()) return true;
-            return false;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using MelreVia.Modes.Result;
 using ValsaLio;
 using Xunit;
 
@@ -78,6 +79,20 @@ namespace Tests.Program
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
             } while (DateTime.Now < end);
+        }
+
+        /// <summary>Lets window messages and timers run until the condition holds; fails after the seconds.</summary>
+        public static void WaitUntil(Func<bool> condition, string what, int seconds = 90)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); !condition(); Pump(100))
+                Assert.True(DateTime.Now < end, "not reached: " + what);
+        }
+
+        /// <summary>Selects a tab of the results view as a click on it does.</summary>
+        public static void Show(ViewResultControl view, string tab)
+        {
+            Get<TabControl>(view, "tbctrlGraphResult").SelectedTab = Get<TabPage>(view, tab);
+            Pump(50);
         }
     }
 }

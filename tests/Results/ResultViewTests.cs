@@ -15,6 +15,7 @@ using TelvaVia.Classes.Modules.Records.Profile_Records;
 using TelvaVia.Interfaces;
 using ValsaLio;
 using Xunit;
+using static Tests.Program.Ui;
 
 namespace Tests.Results
 {
@@ -385,13 +386,6 @@ namespace Tests.Results
         static ViewResultControl View(ViewResultWindow window)
         {
             return Ui.Get<ViewResultControl>(window, "_resultControl");
-        }
-
-        /// <summary>Selects a tab as a click on it does.</summary>
-        static void Show(ViewResultControl view, string tab)
-        {
-            Ui.Get<TabControl>(view, "tbctrlGraphResult").SelectedTab = Ui.Get<TabPage>(view, tab);
-            Ui.Pump(50);
         }
 
         /// <summary>The anneal temperature at which a well's fluorescence is half melted.</summary>
