@@ -193,17 +193,22 @@ namespace Tests.Instrument
                 genie.SendWellName(1, "Renamed", 2);
                 device.WaitFor("WELL 1 3 . \"Renamed\"");
 
-                string firmware = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mot");
-                byte[] data = Enumerable.Range(0, 25600).Select(i => (byte)(i * 7)).ToArray();
-                File.WriteAllBytes(firmware, data);
-                int progress = 0;
-                genie.OnProgressBarValueChanged += value => progress++;
-                Assert.False(genie.UpdateInstrumentFirmWare(Path.ChangeExtension(firmware, ".txt")));
-                Assert.True(genie.UpdateInstrumentFirmWare(firmware));
-                Assert.True(progress > 0);
-                device.WaitFor("# FLOD PROG", 15);
-                Thread.Sleep(1500);
-                Assert.Equal(data, File.ReadAllBytes(flod));
+                // Two updates after a refused one: the progress rises in equal steps, a 10 KiB
+                // chunk each, to 100 and no further, each value once.
+                var progress = new System.Collections.Generic.List<float>();
+                genie.OnProgressBarValueChanged += progress.Add;
+                Assert.False(genie.UpdateInstrumentFirmWare(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")));
+                foreach (var (size, steps) in new[] { (3000, new[] { 100.0 }), (25600, new[] { 33.3, 66.7, 100.0 }) })
+                {
+                    string firmware = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mot");
+                    byte[] data = Enumerable.Range(0, size).Select(i => (byte)(i * 7)).ToArray();
+                    File.WriteAllBytes(firmware, data);
+                    progress.Clear();
+                    Assert.True(genie.UpdateInstrumentFirmWare(firmware));
+                    device.WaitFor("# FLOD PROG data: " + size + " bytes", 15);
+                    Assert.Equal(data, File.ReadAllBytes(flod));
+                    Assert.Equal(steps, progress.Select(v => Math.Round(v, 1)));
+                }
                 genie.DisconnectPort();
             }
         }

@@ -224,6 +224,7 @@ namespace MelreVia.Core
             // A fresh Service is created here, and Initialize relies on _srvc not being null.
             _blck = new Block[TotalBlocks];
             _srvc = new Service();
+            _srvc.OnProgressBarValueChanged += srvc_OnProgressBarValueChanged;
 
             if (Initialize(port))
                 return true;
@@ -300,7 +301,6 @@ namespace MelreVia.Core
 
         public bool UpdateInstrumentFirmWare(string filePath)
         {
-            _srvc.OnProgressBarValueChanged += srvc_OnProgressBarValueChanged;
             return _srvc.UpdateInstrumentFirmware(filePath);
         }
 

@@ -112,24 +112,22 @@ namespace MelreVia.Core
                     var _binaryReader = new BinaryReader(File.OpenRead(filePath));
                     var fileInfo = new FileInfo(filePath);
                     var lenBytes = fileInfo.Length;
-                    // This is the number of 10 KiB chunks, rounded down. For a 25,600-byte file
-                    // that gives 2, so each chunk adds 50 percent, and the three reads push the
-                    // value to 150. A file under 10 KiB gives 0, which makes the percentage step
-                    // infinite.
-                    lenBytes /= 1024*10;
+                    // This is the number of 10 KiB chunks, rounded up. For a 25,600-byte file
+                    // that gives 3, so each chunk adds a third, and the last one reaches 100.
+                    lenBytes = (lenBytes + 1024*10 - 1) / (1024*10);
                     var iPercent = 100f/lenBytes;
                     float iPercentCnt = 0;
                     var eof = true;
                     while (eof)
                     {
                         var dataArr = _binaryReader.ReadBytes(1024*10);
-                        // The final, empty read is still counted and sent, so the last progress
-                        // value is reported after one extra step.
+                        // The final, empty read ends the loop and reports nothing.
                         if (dataArr.LongLength == 0)
                             eof = false;
-                        iPercentCnt = iPercentCnt + iPercent;
+                        else
+                            iPercentCnt = iPercentCnt + iPercent;
 
-                        if (OnProgressBarValueChanged != null)
+                        if (eof && OnProgressBarValueChanged != null)
                         {
                             OnProgressBarValueChanged(iPercentCnt);
                         }
