@@ -8,7 +8,8 @@ namespace Tests.Results
 {
     /// <summary>
     /// Answers the modal dialogs a step opens, in order, from a timer that runs inside their
-    /// message loop: Mono's file dialogs get a file name and Save/Open, its message boxes a button.
+    /// message loop: Mono's file dialogs get a file name and Save/Open, its message boxes and other
+    /// dialogs a button.
     /// </summary>
     static class Dialogs
     {
@@ -27,10 +28,11 @@ namespace Tests.Results
                 answered.Add(dialog);
                 string answer = left.Dequeue();
                 List<Control> controls = All(dialog).ToList();
-                if (dialog.GetType().Name == "DialogForm")
+                // The file name box of a file dialog; the folder list is a ComboBox of another type.
+                ComboBox fileName = controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (fileName != null)
                 {
-                    // The file name box; the folder list is a ComboBox of another type.
-                    controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer;
+                    fileName.Text = answer;
                     answer = controls.OfType<Button>().Any(b => b.Text == "Save") ? "Save" : "Open";
                 }
                 controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer).PerformClick();

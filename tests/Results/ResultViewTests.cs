@@ -70,6 +70,11 @@ namespace Tests.Results
                 return Ui.Get<TabPage>(view, tab).Controls.OfType<Chart>().Single().Series[0].Points.Count;
             }).ToArray();
             Assert.Equal(amplification, counts[0]);
+            // The first reading (20 s into the run) plots at 00:01:00, each later one after it.
+            Show(view, "tbpgAmp");
+            double[] ampTimes = Ui.Get<Chart>(view, "AmplificationGraph").Series[0].Points.Select(p => p.XValue).ToArray();
+            Assert.Equal(TimeSpan.FromMinutes(1), DateTime.FromOADate(ampTimes[0]).TimeOfDay);
+            Assert.All(ampTimes.Zip(ampTimes.Skip(1), (a, b) => b - a), step => Assert.True(step > 0));
             Assert.Equal(amplification - 2, counts[1]);
             Assert.Equal(anneal, counts[2]);
             Assert.True(counts[3] > anneal / 2);
@@ -78,6 +83,18 @@ namespace Tests.Results
             Assert.Equal(8, view.dgridResults.Rows.Cast<DataGridViewRow>().Count(r => (string)r.Cells[0].Value == "Amp Time"));
             Show(view, "tbpgProfile");
             Assert.IsType<MelreVia.Modes.Genie.UcThermalProfile>(Ui.Get<TabPage>(view, "tbpgProfile").Controls[0]);
+        }
+
+        [Fact]
+        public void TheProfileTabShowsTheProfileTheRunWasSent()
+        {
+            ViewResultControl view = View(Open(StandInRun("--blocks 1", null)));
+            Show(view, "tbpgProfile");
+            var profile = (MelreVia.Modes.Genie.UcThermalProfile)Ui.Get<TabPage>(view, "tbpgProfile").Controls[0];
+            Assert.False(Ui.Get<CheckBox>(profile, "chkboxPreheat").Checked);
+            Assert.True(Ui.Get<CheckBox>(profile, "chkboxAnneal").Checked);
+            Assert.Equal(95, profile.GetIAnnealStartTemperature);
+            Assert.Equal(70, Ui.Get<NumericUpDown>(profile, "numUPdownAnnealEndTemperature").Value);
         }
 
         [Fact]
@@ -261,14 +278,15 @@ namespace Tests.Results
             Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), results);
             Assert.Contains(File.ReadAllLines(results), line => line.StartsWith("Anneal Derivative\t1\twell1\t77."));
 
-            // The batch: a line a well of each file, a multi-channel file once a channel.
+            // The batch: a line a well of each file, a multi-channel file once a channel, and a
+            // single-channel file after it on its own readings.
             string second = RunLog.Write(Path.Combine(_dir, "second.gen"), channels: 2);
             string batch = Path.Combine(_dir, "batch.txt");
             using (var exporter = new ViewResultWindow())
-                exporter.ExportFiles(new[] { gen, second }, batch);
+                exporter.ExportFiles(new[] { gen, second, gen }, batch);
             lines = File.ReadAllLines(batch);
             Assert.StartsWith("File\tWell\t", lines[0]);
-            Assert.Equal(new[] { gen, second + " - FAM", second + " - HEX" }.SelectMany(f => Enumerable.Repeat(f, 8)),
+            Assert.Equal(new[] { gen, second + " - FAM", second + " - HEX", gen }.SelectMany(f => Enumerable.Repeat(f, 8)),
                 lines.Skip(1).Select(line => line.Split('\t')[0]));
         }
 
@@ -312,16 +330,12 @@ namespace Tests.Results
             Assert.Equal(0, reopened.IsResaveRequired());
         }
 
-        /// <summary>
-        /// A colour picked for a well, as the colour dialog sets it; the wells control reads it
-        /// when the grid tells of the style change, which Mono's grid never does, so that is done
-        /// here.
-        /// </summary>
+        /// <summary>A colour picked for a well: a click on its colour cell, the colour chosen in the dialog.</summary>
         static void Recolour(MelreVia.Common_UIcontrols.WellsOptionsControl wells, DataGridView grid, int row, System.Drawing.Color colour)
         {
-            grid.CurrentCell = grid.Rows[row].Cells[2];
-            grid.Rows[row].Cells[3].Style.BackColor = colour;
-            Ui.Call(wells, "dgridBlockA_CellStyleContentChanged", grid, null);
+            grid.CurrentCell = grid.Rows[row].Cells[3];
+            Ui.Get<ColorDialog>(wells, "_colorbox").Color = colour;
+            Dialogs.Answer(() => Ui.Call(grid, "OnCellClick", new DataGridViewCellEventArgs(3, row)), "OK");
         }
 
         [Fact]
@@ -340,7 +354,7 @@ namespace Tests.Results
         }
 
         /// <summary>
-        /// A run on the instrument stand-in, as the profile screen starts it (preheat, 10 min
+        /// A run on the instrument stand-in, as the profile screen starts it (no preheat, 10 min
         /// isothermal, anneal 95 to 70 °C), logged in real time until the block finishes.
         /// </summary>
         string StandInRun(string device, string channels)
@@ -350,6 +364,7 @@ namespace Tests.Results
             {
                 GenieInstrument genie = InstrumentTests.Connect(stand);
                 ExptResults profile = InstrumentTests.Profile("Standin");
+                profile.ThermalProfileSettings.PreheatEnabled = 0;
                 profile.ThermalProfileSettings.IsothermalTime = 10;
                 profile.ThermalProfileSettings.AnnealStartTemperature = 95;
                 profile.ThermalProfileSettings.AnnealEndTemperature = 70;

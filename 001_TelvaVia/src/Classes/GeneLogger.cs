@@ -589,7 +589,7 @@ namespace TelvaVia.Classes
                         /// Preheat Profile Settings
                         if (record6.Phase == 1)
                         {
-                            _profileResults.ThermalProfileSettings.PreheatEnabled = record6.Segment;
+                            _profileResults.ThermalProfileSettings.PreheatEnabled = record6.Cycles;
                             _profileResults.ThermalProfileSettings.PreheatTemperature = record6.Temperature;
                             // Hold is stored in seconds and the setting is in minutes.
                             // Convert.ToInt32 rounds to the nearest whole number, halves to even:
@@ -599,7 +599,7 @@ namespace TelvaVia.Classes
                         /// Isothermal Profile Settings
                         else if (record6.Phase == 2)
                         {
-                            _profileResults.ThermalProfileSettings.IsothermalEnabled = record6.Segment;
+                            _profileResults.ThermalProfileSettings.IsothermalEnabled = record6.Cycles;
                             _profileResults.ThermalProfileSettings.IsothermalTemperature = record6.Temperature;
                             _profileResults.ThermalProfileSettings.IsothermalTime = Convert.ToInt32((record6.Hold / 60f));
 
@@ -617,15 +617,15 @@ namespace TelvaVia.Classes
                         else if (record6.Phase == 4)
                         {
                             /// Annealing start temperature
-                            if (record6.Cycles == 1)
+                            if (record6.Segment == 1)
                             {
-                                _profileResults.ThermalProfileSettings.AnnealEnabled = record6.Segment;
+                                _profileResults.ThermalProfileSettings.AnnealEnabled = record6.Cycles;
                                 _profileResults.ThermalProfileSettings.AnnealStartTemperature = record6.Temperature;
                                 _profileResults.ThermalProfileSettings.AnnealRampRate = record6.Rate;
                                 _profileResults.AdvancedSettings.AnnealSettlingTime = Convert.ToInt32(record6.Hold);
                             }
                             /// Annealing end temperature
-                            else if (record6.Cycles == 2)
+                            else if (record6.Segment == 2)
                             {
                                 _profileResults.ThermalProfileSettings.AnnealEndTemperature = record6.Temperature;
                                 _profileResults.AdvancedSettings.AnnealMeasurePeriod = record6.Period / 1000;

@@ -561,6 +561,9 @@ namespace MelreVia.Common_UIcontrols
                 if (_colorbox.ShowDialog() == DialogResult.OK)
                 {
                     block.Rows[row].Cells[WellColorColumnNumber].Style.BackColor = _colorbox.Color;
+                    // Mono's grid raises no CellStyleContentChanged for this change, so the colour
+                    // is applied here as that handler applies it.
+                    ApplyColor(index, block);
                     int range;
                     // After a colour is picked, selection moves from the colour cell to the name
                     // cell of the next row, wrapping from the last row to the first: row 3 goes to

@@ -320,13 +320,14 @@ namespace MelreVia.Modes.Result
 
                             // This rebases the x axis so the first amplification point plots at
                             // 00:01:00 of its own day. For example, a first point at 10:30:00
-                            // gives a base of 10:29:00, so a point at 10:35:20 plots at 00:06:20.
+                            // gives a base of 10:29:00, so a point at 10:35:20 plots at 00:06:20;
+                            // a first point at 00:00:15 gives a base of 23:59:15 the day before.
                             // Only hours, minutes and seconds carry over, so a run longer than a
                             // day wraps.
                             DateTime baseTime = _ampTimeDataA[0];
                             DateTime baseDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, 0, 1, 0);
-                            TimeSpan span = baseTime.Subtract(baseDateTime).Duration();
-                            DateTime baseModifiedDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, span.Hours, span.Minutes, span.Seconds);
+                            TimeSpan span = baseTime.Subtract(baseDateTime);
+                            DateTime baseModifiedDateTime = baseTime.Date.AddSeconds(Math.Floor(span.TotalSeconds));
 
                             for (int wellIndex = 0; wellIndex < 8; wellIndex++)
                             {
@@ -334,7 +335,7 @@ namespace MelreVia.Modes.Result
                                 {
                                     // Point times come from the shared amplification time list, so
                                     // each well's normalised data must stay index-aligned with it.
-                                    TimeSpan pointOffset = _ampTimeDataA[pointIndex].Subtract(baseModifiedDateTime).Duration();
+                                    TimeSpan pointOffset = _ampTimeDataA[pointIndex].Subtract(baseModifiedDateTime);
                                     DateTime pointTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, pointOffset.Hours, pointOffset.Minutes, pointOffset.Seconds);
                                     AmplificationGraph.Series[wellIndex + startWellGraphIndex].Points.AddXY(pointTime,
                                                                                                           normalisedData[wellIndex][pointIndex]);
@@ -350,8 +351,8 @@ namespace MelreVia.Modes.Result
                             // seconds. A first point at 10:30:00 therefore plots at 00:01:15.
                             DateTime baseTime = fluorTimeList[0];
                             DateTime baseDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, 0, 1, 0);
-                            TimeSpan span = baseTime.Subtract(baseDateTime).Duration();
-                            DateTime baseModifiedDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, span.Hours, span.Minutes, span.Seconds);
+                            TimeSpan span = baseTime.Subtract(baseDateTime);
+                            DateTime baseModifiedDateTime = baseTime.Date.AddSeconds(Math.Floor(span.TotalSeconds));
                             TimeSpan baseOffsetTimeSpan = TimeSpan.FromSeconds(15);
 
                             for (int wellIndex = 0; wellIndex < 8; wellIndex++)
@@ -362,7 +363,7 @@ namespace MelreVia.Modes.Result
                                      fluorDataList[wellIndex].Count > 1 && pointIndex < fluorDataList[wellIndex].Count - 1;
                                      pointIndex++)
                                 {
-                                    TimeSpan pointOffset = _ampTimeDataA[pointIndex].Subtract(baseModifiedDateTime).Duration() + baseOffsetTimeSpan;
+                                    TimeSpan pointOffset = _ampTimeDataA[pointIndex].Subtract(baseModifiedDateTime) + baseOffsetTimeSpan;
                                     DateTime pointTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, pointOffset.Hours, pointOffset.Minutes, pointOffset.Seconds);
                                     AmplificationRateGraph.Series[wellIndex + startWellGraphIndex].Points.AddXY(pointTime,
                                                                                                               fluorDataList[wellIndex][pointIndex]);
@@ -475,8 +476,8 @@ namespace MelreVia.Modes.Result
                                     List<PeakData> peakResultsList = peakDetection.Compute(fluorDataList[wellIndex]);
                                     DateTime baseTime = fluorTimeList[0];
                                     DateTime baseDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, 0, 1, 0);
-                                    TimeSpan span = baseTime.Subtract(baseDateTime).Duration();
-                                    DateTime baseModifiedDateTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, span.Hours, span.Minutes, span.Seconds);
+                                    TimeSpan span = baseTime.Subtract(baseDateTime);
+                                    DateTime baseModifiedDateTime = baseTime.Date.AddSeconds(Math.Floor(span.TotalSeconds));
                                     TimeSpan baseOffsetTimeSpan = TimeSpan.FromSeconds(15);
 
                                     int topPeakIndex = -1;
@@ -516,7 +517,7 @@ namespace MelreVia.Modes.Result
                                                 // time matches the plotted x value.
                                                 int calculatedLocationFromPeak = (int)peakResultsList[topPeakIndex].PeakTimeStamp;
                                                 DateTime convertedRawTimeStamp = fluorTimeList[calculatedLocationFromPeak];
-                                                TimeSpan timeStampOffset = convertedRawTimeStamp.Subtract(baseModifiedDateTime).Duration() + baseOffsetTimeSpan;
+                                                TimeSpan timeStampOffset = convertedRawTimeStamp.Subtract(baseModifiedDateTime) + baseOffsetTimeSpan;
                                                 DateTime convertedLocation = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, timeStampOffset.Hours, timeStampOffset.Minutes, timeStampOffset.Seconds);
                                                 // Each field is padded to two digits, so 1 hour 5
                                                 // minutes 3 seconds becomes "01:05:03".
@@ -586,7 +587,7 @@ namespace MelreVia.Modes.Result
                                                 // plotted rate peak.
                                                 TimeSpan processedInterpolatedTimeSpan = TimeSpan.FromSeconds(interpolatedTime).Duration();
                                                 DateTime processedInterpolatedTime = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, processedInterpolatedTimeSpan.Hours, processedInterpolatedTimeSpan.Minutes, processedInterpolatedTimeSpan.Seconds);
-                                                TimeSpan processedInterpolatedTimeOffset = processedInterpolatedTime.Subtract(baseModifiedDateTime).Duration() + baseOffsetTimeSpan;
+                                                TimeSpan processedInterpolatedTimeOffset = processedInterpolatedTime.Subtract(baseModifiedDateTime) + baseOffsetTimeSpan;
                                                 DateTime processedInterpolatedLocation = new DateTime(baseTime.Year, baseTime.Month, baseTime.Day, processedInterpolatedTimeOffset.Hours, processedInterpolatedTimeOffset.Minutes, processedInterpolatedTimeOffset.Seconds);
                                                 
                                                 List<string> interpolatedPeakValue2 = new List<string>();

@@ -157,6 +157,9 @@ namespace MelreVia.Modes.Result
 
             channelDetail = GetChannelDetails();
             expname = _exptResults.NameRecordData.Name;
+            // A file without channels is read on its single-channel records (channel 0), whatever
+            // the file exported before it.
+            ActiveChannelIndex = 0;
             if (channelDetail.Count > 0)
             {
                 ActiveChannelIndex = channelIndex;
