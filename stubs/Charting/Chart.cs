@@ -1,8 +1,9 @@
 // Stand-in for the .NET Framework chart library (System.Windows.Forms.DataVisualization), which
 // Mono ships unimplemented. It has the members the program uses, keeps series and points as the
 // library does and draws the series as lines, so the screens that hold a chart run under Mono.
-// Cursors, zoomed views and the chart's events are kept as state only: no mouse handling, the
-// program's handlers are called by the tests.
+// Changes of points, series, zoomed views and cursors redraw the chart. A left click in the plot
+// moves the first area's user-enabled cursors there (CursorPositionChanged), and hovering a line
+// asks GetToolTipText for a tool tip, the hit test giving only the series of a line (DataPoint).
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing.Imaging;
@@ -98,19 +99,33 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool Enabled { get; set; }
     }
 
+    /// <summary>A line across the plot at a value of its axis; Interval is kept, not enforced.</summary>
     public class Cursor
     {
+        private double _position = double.NaN;
+        private Color _lineColor = Color.Red;
+
+        internal Axis Axis;
+
         public Cursor()
         {
-            Position = double.NaN;
             Interval = 1;
-            LineColor = Color.Red;
         }
 
-        public double Position { get; set; }
+        public double Position
+        {
+            get { return _position; }
+            set { _position = value; Axis.Invalidate(); }
+        }
+
         public double Interval { get; set; }
         public bool IsUserEnabled { get; set; }
-        public Color LineColor { get; set; }
+
+        public Color LineColor
+        {
+            get { return _lineColor; }
+            set { _lineColor = value; Axis.Invalidate(); }
+        }
     }
 
     /// <summary>The shown part of an axis: the whole data range, or the last of the zoomed views.</summary>
@@ -252,8 +267,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             AxisX2 = new Axis { Area = this, AxisName = AxisName.X2 };
             AxisY = new Axis { Area = this, AxisName = AxisName.Y };
             AxisY2 = new Axis { Area = this, AxisName = AxisName.Y2 };
-            CursorX = new Cursor();
-            CursorY = new Cursor();
+            CursorX = new Cursor { Axis = AxisX };
+            CursorY = new Cursor { Axis = AxisY };
         }
 
         internal Chart Chart;
@@ -329,12 +344,30 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// <summary>What a series and its points both have (a point's empty colour is its series').</summary>
     public class DataPointCustomProperties : ChartNamedElement
     {
+        private Color _color;
+
+        /// <summary>The chart of a series in one; a point has none.</summary>
+        internal Chart Chart;
+
         public DataPointCustomProperties()
         {
             BorderWidth = 1;
         }
 
-        public Color Color { get; set; }
+        public Color Color
+        {
+            get { return _color; }
+            set { _color = value; Invalidate(); }
+        }
+
+        internal void Invalidate()
+        {
+            if (Chart != null)
+            {
+                Chart.Invalidate();
+            }
+        }
+
         public int BorderWidth { get; set; }
         public ChartDashStyle BorderDashStyle { get; set; }
         public bool IsVisibleInLegend { get; set; }
@@ -348,6 +381,32 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : Collection<DataPoint>
     {
+        internal Series Series;
+
+        protected override void InsertItem(int index, DataPoint item)
+        {
+            base.InsertItem(index, item);
+            Series.Invalidate();
+        }
+
+        protected override void SetItem(int index, DataPoint item)
+        {
+            base.SetItem(index, item);
+            Series.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Series.Invalidate();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Series.Invalidate();
+        }
+
         /// <summary>A DateTime x is kept as an OLE date, as the library does.</summary>
         public int AddXY(object xValue, params object[] yValue)
         {
@@ -365,6 +424,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Series : DataPointCustomProperties
     {
+        private bool _enabled = true;
+
         public Series() : this(null)
         {
         }
@@ -372,13 +433,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series(string name)
         {
             Name = name;
-            Points = new DataPointCollection();
-            Enabled = true;
+            Points = new DataPointCollection { Series = this };
             IsVisibleInLegend = true;
         }
 
         public string ChartArea { get; set; }
-        public bool Enabled { get; set; }
+
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set { _enabled = value; Invalidate(); }
+        }
+
         public ChartValueType XValueType { get; set; }
         public SeriesChartType ChartType { get; set; }
         public DataPointCollection Points { get; private set; }
@@ -386,6 +452,33 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class SeriesCollection : ChartNamedElementCollection<Series>
     {
+        internal Chart Owner;
+
+        protected override void InsertItem(int index, Series item)
+        {
+            item.Chart = Owner;
+            base.InsertItem(index, item);
+            Owner.Invalidate();
+        }
+
+        protected override void SetItem(int index, Series item)
+        {
+            item.Chart = Owner;
+            base.SetItem(index, item);
+            Owner.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Owner.Invalidate();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Owner.Invalidate();
+        }
     }
 
     public class Chart : Control, ISupportInitialize
@@ -394,11 +487,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             BorderSkin = new BorderSkin();
             ChartAreas = new ChartAreaCollection { Owner = this };
-            Series = new SeriesCollection();
+            Series = new SeriesCollection { Owner = this };
             Titles = new TitleCollection();
             BackColor = Color.White;
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
         }
+
+        private readonly ToolTip _toolTip = new ToolTip();
+        private string _toolTipText = string.Empty;
+
+        /// <summary>The plot as last drawn on screen, which the mouse reads (null when no series was drawn).</summary>
+        private PlotScale _drawn;
 
         public Color BorderlineColor { get; set; }
         public ChartDashStyle BorderlineDashStyle { get; set; }
@@ -440,13 +539,122 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
         }
 
-        /// <summary>Titles on top, then every series as lines over the first area's Y range.</summary>
+        /// <summary>Titles on top, then every series as lines over the first area's Y range, and its cursors.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-            Draw(e.Graphics, Width, Height);
+            _drawn = Draw(e.Graphics, Width, Height);
         }
 
-        private void Draw(Graphics g, int width, int height)
+        /// <summary>A left click in the plot moves the first area's user-enabled cursors to the values under it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button != MouseButtons.Left || _drawn == null || !_drawn.Plot.Contains(e.Location))
+            {
+                return;
+            }
+            MoveCursor(ChartAreas[0].CursorX, _drawn.X(e.X));
+            MoveCursor(ChartAreas[0].CursorY, _drawn.Y(e.Y));
+        }
+
+        private void MoveCursor(Cursor cursor, double position)
+        {
+            if (cursor.IsUserEnabled)
+            {
+                cursor.Position = position;
+                CursorPositionChanged?.Invoke(this, new CursorEventArgs(cursor.Axis.Area, cursor.Axis, position));
+            }
+        }
+
+        /// <summary>The tool tip that GetToolTipText gives for the last shown series whose line is within 3 pixels.</summary>
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (GetToolTipText == null || _drawn == null)
+            {
+                return;
+            }
+            Series under = null;
+            foreach (Series series in Series.Where(s => s.Enabled))
+            {
+                for (int i = 1; i < series.Points.Count; i++)
+                {
+                    if (Distance(e.Location, _drawn.At(series.Points[i - 1]), _drawn.At(series.Points[i])) <= 3)
+                    {
+                        under = series;
+                    }
+                }
+            }
+            var args = new ToolTipEventArgs(e.X, e.Y, string.Empty, new HitTestResult
+            {
+                ChartElementType = under != null ? ChartElementType.DataPoint : ChartElementType.Nothing,
+                Series = under
+            });
+            GetToolTipText(this, args);
+            if (args.Text != _toolTipText)
+            {
+                _toolTipText = args.Text;
+                if (args.Text.Length == 0)
+                {
+                    _toolTip.Hide(this);
+                }
+                else
+                {
+                    _toolTip.Show(args.Text, this, e.X, e.Y + 20);
+                }
+            }
+        }
+
+        /// <summary>Leaving the chart hides its tool tip.</summary>
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            _toolTipText = string.Empty;
+            _toolTip.Hide(this);
+        }
+
+        /// <summary>Pixels from p to the segment from a to b.</summary>
+        private static double Distance(PointF p, PointF a, PointF b)
+        {
+            float dx = b.X - a.X, dy = b.Y - a.Y;
+            float t = dx == 0 && dy == 0 ? 0 : Math.Max(0, Math.Min(1, ((p.X - a.X) * dx + (p.Y - a.Y) * dy) / (dx * dx + dy * dy)));
+            return Math.Sqrt(Math.Pow(p.X - a.X - t * dx, 2) + Math.Pow(p.Y - a.Y - t * dy, 2));
+        }
+
+        /// <summary>
+        /// Where a chart drawn at a size plots its first area's values: the rectangle under the titles
+        /// over the shown part of each axis (the data range, a set minimum or maximum, or a zoomed view).
+        /// </summary>
+        private class PlotScale
+        {
+            public RectangleF Plot;
+            public double XMin, XMax, YMin, YMax;
+
+            public PointF At(double x, double y)
+            {
+                return new PointF(
+                    Plot.X + (float)((x - XMin) / Math.Max(XMax - XMin, double.Epsilon) * Plot.Width),
+                    Plot.Bottom - (float)((y - YMin) / Math.Max(YMax - YMin, double.Epsilon) * Plot.Height));
+            }
+
+            public PointF At(DataPoint p)
+            {
+                return At(p.XValue, p.YValues[0]);
+            }
+
+            public double X(float pixel)
+            {
+                return XMin + (pixel - Plot.X) / Plot.Width * (XMax - XMin);
+            }
+
+            public double Y(float pixel)
+            {
+                return YMin + (Plot.Bottom - pixel) / Plot.Height * (YMax - YMin);
+            }
+        }
+
+        /// <summary>Draws the chart and returns its scale, or null when there are no lines to draw.</summary>
+        private PlotScale Draw(Graphics g, int width, int height)
         {
             g.Clear(BackColor);
             float top = 4;
@@ -464,17 +672,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             DataPoint[] all = Series.Where(s => s.Enabled).SelectMany(s => s.Points).ToArray();
             if (area.Width < 10 || area.Height < 10 || all.Length < 2 || ChartAreas.Count == 0)
             {
-                return;
+                return null;
             }
             g.DrawRectangle(Pens.Gray, area.X, area.Y, area.Width, area.Height);
             g.SetClip(area);
-            // The shown part of each axis: the data range, a set minimum or maximum, or a zoomed view.
             AxisScaleView x = ChartAreas[0].AxisX.ScaleView, y = ChartAreas[0].AxisY.ScaleView;
-            double xMin = x.ViewMinimum, xMax = x.ViewMaximum;
-            double yMin = y.ViewMinimum, yMax = y.ViewMaximum;
-            Func<DataPoint, PointF> at = p => new PointF(
-                area.X + (float)((p.XValue - xMin) / Math.Max(xMax - xMin, double.Epsilon) * area.Width),
-                area.Bottom - (float)((p.YValues[0] - yMin) / Math.Max(yMax - yMin, double.Epsilon) * area.Height));
+            var scale = new PlotScale { Plot = area, XMin = x.ViewMinimum, XMax = x.ViewMaximum, YMin = y.ViewMinimum, YMax = y.ViewMaximum };
             foreach (Series series in Series.Where(s => s.Enabled))
             {
                 for (int i = 1; i < series.Points.Count; i++)
@@ -483,10 +686,28 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     Color color = !point.Color.IsEmpty ? point.Color : !series.Color.IsEmpty ? series.Color : Color.Blue;
                     using (var pen = new Pen(color, series.BorderWidth))
                     {
-                        g.DrawLine(pen, at(series.Points[i - 1]), at(point));
+                        g.DrawLine(pen, scale.At(series.Points[i - 1]), scale.At(point));
                     }
                 }
             }
+            // A set cursor is a line across the plot in its colour; an empty colour hides it.
+            Cursor cursorX = ChartAreas[0].CursorX, cursorY = ChartAreas[0].CursorY;
+            PointF cursor = scale.At(cursorX.Position, cursorY.Position);
+            if (!double.IsNaN(cursorX.Position) && !cursorX.LineColor.IsEmpty)
+            {
+                using (var pen = new Pen(cursorX.LineColor))
+                {
+                    g.DrawLine(pen, cursor.X, area.Top, cursor.X, area.Bottom);
+                }
+            }
+            if (!double.IsNaN(cursorY.Position) && !cursorY.LineColor.IsEmpty)
+            {
+                using (var pen = new Pen(cursorY.LineColor))
+                {
+                    g.DrawLine(pen, area.Left, cursor.Y, area.Right, cursor.Y);
+                }
+            }
+            return scale;
         }
     }
 }
