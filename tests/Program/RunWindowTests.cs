@@ -50,7 +50,10 @@ namespace Tests.Program
         public void RunOnBlockAIsShownLiveAndItsLogOpensInTheResultsView()
         {
             Start("--blocks 1");
-            RunExperimentWindow window = Run(Profile(8, 0.1f, 78), "rdoBlockA").Single();
+            // The profile holds what the well and graph options page starts at.
+            ExptResults profile = Profile(8, 0.1f, 78);
+            Get<UcWellOption>(Get<ProfileUC>(_main, "_profile"), "_wellOption").GetWellOption(profile);
+            RunExperimentWindow window = Run(profile, "rdoBlockA").Single();
             Assert.Equal(_gen, window.Text);
             ViewResultControl view = View(window);
             Chart temperature = Get<Chart>(view, "TemperatureGraph"), amp = Get<Chart>(view, "AmplificationGraph");
@@ -81,13 +84,16 @@ namespace Tests.Program
             Assert.Equal(live.BlockATempRecordData.Count, log.BlockATempRecordData.Count);
             Assert.Equal(new byte[] { 1, 2, 4 }, log.PhaseRecordData.Select(p => p.PhaseId));
 
-            // With the view's own settings, the results list wells 1-7's amplification times and
-            // melt peaks (well 8 holds no template).
+            // The run window and the results view list wells 1-7's amplification times and melt
+            // peaks (well 8 holds no template).
             Ui.Call(_main, "OpenResultWindow", _gen);
             ViewResultControl result = Get<ViewResultControl>(_main.MdiChildren.OfType<ViewResultWindow>().Single(), "_resultControl");
-            Show(result, "tbResult");
-            foreach (string kind in new[] { "Amp Time", "Anneal Derivative" })
-                Assert.Equal(7, result.dgridResults.Rows.Cast<DataGridViewRow>().Count(r => (string)r.Cells[0].Value == kind && ((string)r.Cells[3].Value ?? "").Trim().Length > 1));
+            foreach (ViewResultControl shown in new[] { view, result })
+            {
+                Show(shown, "tbResult");
+                foreach (string kind in new[] { "Amp Time", "Anneal Derivative" })
+                    Assert.Equal(7, shown.dgridResults.Rows.Cast<DataGridViewRow>().Count(r => (string)r.Cells[0].Value == kind && ((string)r.Cells[3].Value ?? "").Trim().Length > 1));
+            }
         }
 
         [Fact]

@@ -1,14 +1,16 @@
 using System.Windows.Forms;
 using MelreVia.Common_UIcontrols;
 using MelreVia.Core;
+using MelreVia.Modes.Result;
 using TelvaVia.Classes;
 
 namespace MelreVia.Modes.Genie
 {
     /// <summary>
     /// The well and graph options page of the profile screen: names, colours, line style and
-    /// thickness and visibility of the 16 wells, in the well grids of WellsOptionsControl. A
-    /// profile whose well count is 8 shows block A's grid only.
+    /// thickness and visibility of the 16 wells, in the well grids of WellsOptionsControl, and
+    /// the options of the result graphs, in GraphOptionsControl. A profile whose well count is 8
+    /// shows block A's grid only.
     /// </summary>
     public class UcWellOption : UserControl
     {
@@ -17,6 +19,7 @@ namespace MelreVia.Modes.Genie
 
         private System.ComponentModel.IContainer components = null;
         private WellsOptionsControl wellsOptionsControl;
+        private GraphOptionsControl graphOptionsControl;
         private int _numberOfWells = SixteenWells;
 
         public UcWellOption()
@@ -30,7 +33,8 @@ namespace MelreVia.Modes.Genie
         }
 
         /// <summary>
-        /// Copies the grids into the profile's well settings and well count.
+        /// Copies the grids into the profile's well settings and well count, and the graph options
+        /// into its graph options.
         /// </summary>
         public void GetWellOption(ExptResults result)
         {
@@ -47,11 +51,13 @@ namespace MelreVia.Modes.Genie
             wellsOptionsControl.SetWellDetails(result);
             Globals.wellnamechanged = wellNameChanged;
             result.WellCountSettings.NumberOfWells = _numberOfWells;
+            graphOptionsControl.SetGraphOptions(result);
         }
 
         /// <summary>
-        /// Shows a profile's well settings in the grids. Names read from a file end in the zeros
-        /// that pad them there; the grids show (and save again) the names without them.
+        /// Shows a profile's well settings in the grids and its graph options. Names read from a
+        /// file end in the zeros that pad them there; the grids show (and save again) the names
+        /// without them.
         /// </summary>
         public void SetWellOption(ExptResults result)
         {
@@ -73,6 +79,7 @@ namespace MelreVia.Modes.Genie
                 _numberOfWells = SixteenWells;
                 wellsOptionsControl.Show16WellsProfileMode();
             }
+            graphOptionsControl.GetGraphOptions(result);
         }
 
         protected override void Dispose(bool disposing)
@@ -89,6 +96,7 @@ namespace MelreVia.Modes.Genie
         private void InitializeComponent()
         {
             this.wellsOptionsControl = new MelreVia.Common_UIcontrols.WellsOptionsControl();
+            this.graphOptionsControl = new MelreVia.Modes.Result.GraphOptionsControl();
             this.SuspendLayout();
             // 
             // wellsOptionsControl
@@ -102,12 +110,20 @@ namespace MelreVia.Modes.Genie
             this.wellsOptionsControl.Size = new System.Drawing.Size(427, 447);
             this.wellsOptionsControl.TabIndex = 0;
             // 
+            // graphOptionsControl
+            // 
+            this.graphOptionsControl.Location = new System.Drawing.Point(447, 10);
+            this.graphOptionsControl.Name = "graphOptionsControl";
+            this.graphOptionsControl.Size = new System.Drawing.Size(300, 250);
+            this.graphOptionsControl.TabIndex = 1;
+            // 
             // UcWellOption
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.wellsOptionsControl);
+            this.Controls.Add(this.graphOptionsControl);
             this.Name = "UcWellOption";
             this.Padding = new System.Windows.Forms.Padding(10);
             this.Size = new System.Drawing.Size(864, 467);

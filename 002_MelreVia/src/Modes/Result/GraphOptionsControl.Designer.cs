@@ -145,6 +145,8 @@ namespace MelreVia.Modes.Result
             // chkAmpNormalization
             // 
             this.chkAmpNormalization.AutoSize = true;
+            this.chkAmpNormalization.Checked = true;
+            this.chkAmpNormalization.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAmpNormalization.Location = new System.Drawing.Point(10, 45);
             this.chkAmpNormalization.Name = "chkAmpNormalization";
             this.chkAmpNormalization.TabIndex = 3;
@@ -222,6 +224,8 @@ namespace MelreVia.Modes.Result
             // chkAmpRateSmoothing
             // 
             this.chkAmpRateSmoothing.AutoSize = true;
+            this.chkAmpRateSmoothing.Checked = true;
+            this.chkAmpRateSmoothing.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAmpRateSmoothing.Location = new System.Drawing.Point(10, 12);
             this.chkAmpRateSmoothing.Name = "chkAmpRateSmoothing";
             this.chkAmpRateSmoothing.TabIndex = 0;
@@ -258,6 +262,8 @@ namespace MelreVia.Modes.Result
             // chkAmpRatePeakDetection
             // 
             this.chkAmpRatePeakDetection.AutoSize = true;
+            this.chkAmpRatePeakDetection.Checked = true;
+            this.chkAmpRatePeakDetection.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAmpRatePeakDetection.Location = new System.Drawing.Point(10, 45);
             this.chkAmpRatePeakDetection.Name = "chkAmpRatePeakDetection";
             this.chkAmpRatePeakDetection.TabIndex = 3;
@@ -470,6 +476,8 @@ namespace MelreVia.Modes.Result
             // chkAnnealDerivativePeakDetection
             // 
             this.chkAnnealDerivativePeakDetection.AutoSize = true;
+            this.chkAnnealDerivativePeakDetection.Checked = true;
+            this.chkAnnealDerivativePeakDetection.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAnnealDerivativePeakDetection.Location = new System.Drawing.Point(10, 70);
             this.chkAnnealDerivativePeakDetection.Name = "chkAnnealDerivativePeakDetection";
             this.chkAnnealDerivativePeakDetection.TabIndex = 4;
