@@ -98,6 +98,22 @@ namespace Tests.Results
         }
 
         [Fact]
+        public void SaveProfileWritesTheProfileOfARunWithoutNotes()
+        {
+            ViewResultControl view = View(Open(StandInRun("--blocks 1", null)));
+            string saved = Path.Combine(_dir, "run.profile");
+            Dialogs.Answer(() => Ui.Click(view, "btnSaveProfile"), saved);
+
+            var profile = new ExptResults();
+            Assert.True(profile.OpenProfile(saved));
+            ThermalProfileRecord thermal = profile.ThermalProfileSettings;
+            Assert.Equal("Standin", thermal.ExperimentName.TrimEnd('\0'));
+            Assert.Equal(new object[] { 0, 10, 95f, 70f, 0.5f },
+                new object[] { thermal.PreheatEnabled, thermal.IsothermalTime, thermal.AnnealStartTemperature, thermal.AnnealEndTemperature, thermal.AnnealRampRate });
+            Assert.Equal("", profile.ProfileNotesSettings.Notes.TrimEnd('\0'));
+        }
+
+        [Fact]
         public void ChoosingAChannelShowsItsReadings()
         {
             string gen = StandInRun("--blocks 1 --channels 1,2", "1 2");

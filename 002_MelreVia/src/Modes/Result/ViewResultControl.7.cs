@@ -810,6 +810,7 @@ namespace MelreVia.Modes.Result
 			if (dlgResult == DialogResult.OK)
 			{
 				string fileName = sfdProfile.FileName;
+				_exptResults.ProfileNotesSettings.Notes = _grphOptions.Notes;
 				_exptResults.SaveProfile(fileName);
 			}
 		}
