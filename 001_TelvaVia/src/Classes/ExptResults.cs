@@ -219,10 +219,11 @@ namespace TelvaVia.Classes
             InitGenie();
             _reader = new LogReader(fileName);
             // Only fileName is checked for existence; a missing fileNameP makes the LogReader
-            // constructor fail. _readerP is never disposed here.
+            // constructor fail. _readerP is disposed after reading.
             LogReader _readerP = new LogReader(fileNameP);
             _geneLogger.OpenLogFileP(_reader, _readerP);
             _reader.Dispose();
+            _readerP.Dispose();
             return true;
         }
         /// <summary>
