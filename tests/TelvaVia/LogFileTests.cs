@@ -100,12 +100,14 @@ namespace Tests.TelvaVia
         public void ResavedLogReadsProfileRecordsBack()
         {
             // A re-save appends the profile records to the run's queue (ViewResultControl.3.cs InitProfileResult);
-            // the last three are the notes and the SNP records.
+            // among them the sixteen well names (this run logged no well of its own), the notes and
+            // the SNP records.
             var resaved = new ExptResults();
             int seed = 0;
             Fill.All(resaved.SNPSettings, ref seed);
             Fill.All(resaved.SNPCalling, ref seed);
-            var opened = LogAndOpen(RunRecords().Concat(new IRecord[] { resaved.ProfileNotesSettings, resaved.SNPSettings, resaved.SNPCalling }));
+            var opened = LogAndOpen(RunRecords().Concat(resaved.ProfileWellSettings)
+                .Concat(new IRecord[] { resaved.ProfileNotesSettings, resaved.SNPSettings, resaved.SNPCalling }));
             Fill.Same(resaved.SNPSettings, opened.SNPSettings);
             Fill.Same(resaved.SNPCalling, opened.SNPCalling);
         }

@@ -734,11 +734,11 @@ namespace TelvaVia.Classes
                         // Well names are matched to wells by index. In block B, indexes from 8 up
                         // map back onto the stored wells, so index 9 names well 1. Otherwise a
                         // name is applied only if a well exists at that index.
-                        if (_blockNumber == 0 && _profileWellIndex < 8)
+                        if (_blockNumber == 0 && _profileWellIndex < 8 && _profileWellIndex < _geneResults.WellRecordData.Count)
                         {
                             _geneResults.WellRecordData[_profileWellIndex].WellName = recordA3.WellName;
                         }
-                        else if (_blockNumber == 1 && _profileWellIndex >= 8)
+                        else if (_blockNumber == 1 && _profileWellIndex >= 8 && _profileWellIndex - 8 < _geneResults.WellRecordData.Count)
                         {
                             _geneResults.WellRecordData[_profileWellIndex - 8].WellName = recordA3.WellName;
                         }
