@@ -56,9 +56,8 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         {
             for (int i = 0; i < recordLength; i++)
             {
-                // Indexes into Data without adding, so this only works when Data already holds at
-                // least recordLength bytes.
-                Data[i] = reader.ReadByte();
+                // Data starts empty, so each byte is appended to the list as it is read.
+                Data.Add(reader.ReadByte());
             }
             return true;
         }
