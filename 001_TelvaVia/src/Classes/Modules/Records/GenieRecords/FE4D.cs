@@ -27,9 +27,8 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         {
             for (int a = 0; a < recordLength; a++)
             {
-                // Data starts empty, so indexing it here throws unless the list was filled first;
-                // Read2 is the method that builds the list.
-                Data[a] =(reader.ReadByte());
+                // Data starts empty, so each byte is appended to the list as it is read.
+                Data.Add(reader.ReadByte());
             }
             return true;
         }
