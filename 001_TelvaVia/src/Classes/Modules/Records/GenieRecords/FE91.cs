@@ -55,9 +55,8 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         {
             for (int i = 0; i < recordLength; i++)
             {
-                // Assignment by index needs Data already sized to recordLength; an empty list
-                // throws.
-                Data[i] = reader.ReadByte();
+                // Data starts empty, so each byte is appended to the list as it is read.
+                Data.Add(reader.ReadByte());
             }
             return true;
         }
