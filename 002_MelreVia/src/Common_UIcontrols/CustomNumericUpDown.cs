@@ -22,10 +22,12 @@ namespace MelreVia.Common_UIcontrols
         {
             Boolean IsNumber = Char.IsNumber(e.KeyChar);
             Boolean CheckDigitsLimit;
-            // Digit keys are dropped once Value has as many characters as Maximum. For example,
-            // with Maximum 999 and Value 123 (3 == 3), no further digit is accepted, while
-            // Backspace and other non-digit keys still reach the base handler.
-            CheckDigitsLimit = (Maximum.ToString().Length == this.Value.ToString().Length);
+            // Digit keys are dropped once the edited text, less any selected part, has as many
+            // characters as Maximum. For example, with Maximum 999 and text 123 (3 == 3), no further
+            // digit is accepted, while Backspace and other non-digit keys still reach the base handler.
+            TextBoxBase Box = source as TextBoxBase;
+            Int32 EditedLength = (Box != null) ? Box.TextLength - Box.SelectionLength : this.Value.ToString().Length;
+            CheckDigitsLimit = (Maximum.ToString().Length == EditedLength);
 
             if (CheckDigitsLimit)
             {
