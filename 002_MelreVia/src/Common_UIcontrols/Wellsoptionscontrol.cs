@@ -357,7 +357,7 @@ namespace MelreVia.Common_UIcontrols
             var setAll = false;
             for (var i = 0; i < EightWells; i++)
             {
-                if ((bool)dgridBlockA.Rows[i].Cells[WellVisibleColumnNumber].Value)
+                if (true.Equals(dgridBlockA.Rows[i].Cells[WellVisibleColumnNumber].Value))
                     setAll = true;
             }
             chkbxBlockA.Checked = setAll;
@@ -450,7 +450,7 @@ namespace MelreVia.Common_UIcontrols
             var setAll = false;
             for (var i = 0; i < EightWells; i++)
             {
-                if ((bool)dgridBlockB.Rows[i].Cells[WellVisibleColumnNumber].Value)
+                if (true.Equals(dgridBlockB.Rows[i].Cells[WellVisibleColumnNumber].Value))
                     setAll = true;
             }
             chkbxBlockB.Checked = setAll;
@@ -888,7 +888,8 @@ namespace MelreVia.Common_UIcontrols
             for (var i = 0; i < EightWells; i++)
             {
                 // The well is shown as visible only when IsEnabled is 1.
-                block.Rows[i].Cells[0].Value = exptprofile.ProfileWellSettings[i + index].IsEnabled == 1;
+                if (exptprofile.ProfileWellSettings[i + index] != null)
+                    block.Rows[i].Cells[0].Value = exptprofile.ProfileWellSettings[i + index].IsEnabled == 1;
 
                 if (exptprofile.ProfileWellSettings[i + index] != null)
                 {
