@@ -82,6 +82,8 @@ namespace Tests.Results
             // -dF/dT of the sigmoid at Tm is 40000 / (4 * 0.8); smoothing lowers it a little.
             Assert.InRange(derivative[peak], 11000, 12500);
             Assert.InRange(derivative.Min(), -1, 1);
+            // Peak detection, as the results view runs it on the derivative, finds the one peak once.
+            Assert.Single(new PeakDetection { MinimumSlope = 0.001 }.Compute(derivative), p => p.PeakTimeStamp == peak);
 
             // Inverted, it is dF/dT: the peak points down. A filter over 4 channels is narrower.
             dp.InvertValue = 1;

@@ -124,7 +124,7 @@ namespace MelreVia.Modes.Result
                                        };
 
                             // start of the beginning of the peak found
-                            i = j;
+                            i = j - 1;
                             peakList.Add(peak);
                         }
                     }
@@ -186,7 +186,6 @@ namespace MelreVia.Modes.Result
                             // The end is the reading before the one that broke the decline, so the
                             // end value belongs to the last falling point.
                             peak.EndTimeStamp = i - 1;
-                            peakList.Add(peak);
                         }
                     }
                 }
@@ -222,7 +221,7 @@ namespace MelreVia.Modes.Result
                         {
                             // Skips the readings already examined so they are not checked again as
                             // falls.
-                            i = j;
+                            i = j - 1;
                         }
                     }
                     else if (seenDecline)
@@ -240,7 +239,6 @@ namespace MelreVia.Modes.Result
                                 FindPeak(peak.StartTimeStamp, i, ref peak, dataList);
                                 peak.EndPeakValue = dataList[i - 1];
                                 peak.EndTimeStamp = i - 1;
-                                peakList.Add(peak);
                             }
                             else if (i == dataList.Count - 1)
                             {
@@ -250,7 +248,6 @@ namespace MelreVia.Modes.Result
                                 FindPeak(peak.StartTimeStamp, i, ref peak, dataList);
                                 peak.EndPeakValue = dataList[i - 1];
                                 peak.EndTimeStamp = i - 1;
-                                peakList.Add(peak);
                             }
                         }
                     }
