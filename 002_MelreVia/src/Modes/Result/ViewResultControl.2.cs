@@ -263,20 +263,26 @@ namespace MelreVia.Modes.Result
                                     // ordered.
                                     while (plotIndex < plotCount || blockIndex < blockCount)
                                     {
-                                        while (plotIndex < plotCount && plotTemperature[seriesIndex].Count > 0 &&
-                                               plotTime[plotIndex] < blockTime[blockIndex])
+                                        while (plotIndex < plotCount &&
+                                               (blockIndex >= blockCount || plotTime[plotIndex] < blockTime[blockIndex]))
                                         {
-                                            TemperatureGraph.Series[graphIndex].Points.AddXY(plotTime[plotIndex],
-                                                                                            plotTemperature[seriesIndex][plotIndex]);
+                                            if (plotTemperature[seriesIndex].Count > 0)
+                                            {
+                                                TemperatureGraph.Series[graphIndex].Points.AddXY(plotTime[plotIndex],
+                                                                                                plotTemperature[seriesIndex][plotIndex]);
+                                            }
                                             plotIndex++;
                                         }
 
-                                        // The block index only moves forward when the trace has
-                                        // readings.
-                                        if (blockTemperature[seriesIndex].Count > 0)
+                                        // The block index moves forward on every pass; a trace
+                                        // without readings adds no point.
+                                        if (blockIndex < blockCount)
                                         {
-                                            TemperatureGraph.Series[graphIndex].Points.AddXY(blockTime[blockIndex],
-                                                                                            blockTemperature[seriesIndex][blockIndex]);
+                                            if (blockTemperature[seriesIndex].Count > 0)
+                                            {
+                                                TemperatureGraph.Series[graphIndex].Points.AddXY(blockTime[blockIndex],
+                                                                                                blockTemperature[seriesIndex][blockIndex]);
+                                            }
                                             blockIndex++;
                                         }
                                     }
@@ -858,10 +864,9 @@ namespace MelreVia.Modes.Result
                                                                 break;
                                                             }
 
-                                                            // Max compares strings, not numbers, so the largest
-                                                            // text of the matches found so far is what gets
+                                                            // The match just found for this slot is what gets
                                                             // added.
-                                                            string stringvalue = peaksAvailable.Max();
+                                                            string stringvalue = peaksAvailable[peaksAvailable.Count - 1];
                                                             charValue = stringvalue.ToCharArray();
 
                                                             int len = 5;
@@ -883,7 +888,7 @@ namespace MelreVia.Modes.Result
                                                             // at most one temperature for the well.
                                                             break;
                                                         }
-                                                        else if (k == 3)
+                                                        else if (k == 4)
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add("No Peak");
                                                     }
                                                     else if (ActiveChannelIndex == 2)
@@ -899,7 +904,7 @@ namespace MelreVia.Modes.Result
                                                                 break;
                                                             }
 
-                                                            string stringvalue = peaksAvailable.Max();
+                                                            string stringvalue = peaksAvailable[peaksAvailable.Count - 1];
                                                             charValue = stringvalue.ToCharArray();
 
                                                             int len = 5;
@@ -919,7 +924,7 @@ namespace MelreVia.Modes.Result
 
                                                             break;
                                                         }
-                                                        else if (k == 3)
+                                                        else if (k == 4)
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add("No Peak");
                                                     }
                                                     else if (ActiveChannelIndex == 3)
@@ -935,7 +940,7 @@ namespace MelreVia.Modes.Result
                                                                 break;
                                                             }
 
-                                                            string stringvalue = peaksAvailable.Max();
+                                                            string stringvalue = peaksAvailable[peaksAvailable.Count - 1];
                                                             charValue = stringvalue.ToCharArray();
 
                                                             int len = 5;
@@ -955,7 +960,7 @@ namespace MelreVia.Modes.Result
 
                                                             break;
                                                         }
-                                                        else if (k == 3)
+                                                        else if (k == 4)
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add("No Peak");
                                                     }
                                                     else if (ActiveChannelIndex == 4)
@@ -971,7 +976,7 @@ namespace MelreVia.Modes.Result
                                                                 break;
                                                             }
 
-                                                            string stringvalue = peaksAvailable.Max();
+                                                            string stringvalue = peaksAvailable[peaksAvailable.Count - 1];
                                                             charValue = stringvalue.ToCharArray();
 
                                                             int len = 5;
@@ -991,7 +996,7 @@ namespace MelreVia.Modes.Result
 
                                                             break;
                                                         }
-                                                        else if (k == 3)
+                                                        else if (k == 4)
                                                             _annealDerivativeWellPeaks[wellIndex + startWellGraphIndex].Add("No Peak");
                                                     }
                                                 }
