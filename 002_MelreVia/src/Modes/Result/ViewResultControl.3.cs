@@ -554,9 +554,9 @@ namespace MelreVia.Modes.Result
                             {
                                 for (var j = 0; j < length; j++)
                                 {
-                                    // This indexes the well-peak list with j, which can run past
-                                    // its end when the interpolated list is longer.
-                                    if (_ampRateWellPeaks[well][j] != null)
+                                    // This skips null well peaks; indices past the end of the
+                                    // well-peak list still get a row when the interpolated list is longer.
+                                    if (j >= _ampRateWellPeaks[well].Count || _ampRateWellPeaks[well][j] != null)
                                     {
                                         dgridResults.Rows.Add();
                                         dgridResults.Rows[_rowNumber].Cells[0].Value = "Amp Time";
