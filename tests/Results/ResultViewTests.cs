@@ -293,6 +293,14 @@ namespace Tests.Results
             string results = Path.Combine(_dir, "results.txt");
             Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), results);
             Assert.Contains(File.ReadAllLines(results), line => line.StartsWith("Anneal Derivative\t1\twell1\t77."));
+            // A run through a cycling phase names the anneal tabs Melt; they export the anneal data.
+            var cycling = new global::TelvaVia.Classes.Modules.Records.GenieRecords.PhaseRecord { PhaseId = 3, Usage = "" };
+            view = View(Open(RunLog.Write(Path.Combine(_dir, "cycling.gen"), 0, new IRecord[] { cycling })));
+            Show(view, "tbpgAnneal");
+            Assert.Equal("Melt", Ui.Get<TabControl>(view, "tbctrlGraphResult").SelectedTab.Text);
+            string melt = Path.Combine(_dir, "melt.txt");
+            Dialogs.Answer(() => Ui.Click(view, "btnSaveText"), melt);
+            Assert.Equal("Anneal Data", File.ReadLines(melt).First());
 
             // The batch: a line a well of each file, a multi-channel file once a channel, and a
             // single-channel file after it on its own readings.

@@ -693,7 +693,7 @@ namespace MelreVia.Modes.Result
 			string tabPageName = tbctrlGraphResult.SelectedTab.Text;
 			string fileName = string.Empty;
 			// The tab is chosen by its displayed text. After SetCycling renames the tabs to Melt,
-			// the anneal cases no longer match and nothing is exported.
+			// the Melt titles export the same data as their anneal counterparts.
 			switch (tabPageName)
 			{
 				case "Result":
@@ -709,12 +709,14 @@ namespace MelreVia.Modes.Result
 					if (fileName != string.Empty)
 						dataExport.ExportChartData(AmplificationGraph, _blockNumber, fileName, "Amplification Data", true);
 					break;
+				case "Melt":
 				case "Anneal":
 
 					fileName = GetFileName();
 					if (fileName != string.Empty)
 						dataExport.ExportChartData(AnnealGraph, _blockNumber, fileName, "Anneal Data", false);
 					break;
+				case "Melt Derivative":
 				case "Anneal Derivative":
 
 					fileName = GetFileName();
