@@ -80,7 +80,7 @@ namespace WelviTro
 				this.ChannelNumber = Int32.Parse(tokens[5]);
 				if (this.FluorStartIndex > 0) {
 					// Tokens 6 to 13 hold the eight readings; a reply with fewer tokens throws
-					// IndexOutOfRangeException, which is not caught here.
+					// IndexOutOfRangeException, which is caught below and rejects the reply.
 					for (int i = this.FluorStartIndex; i < this.FluorStartIndex + this.FluorCount; i++) {
 						this.Fluor [i - FluorStartIndex] = float.Parse (tokens [i]);
 					}
@@ -92,6 +92,10 @@ namespace WelviTro
 				return false;
 			}
 			catch(OverflowException)
+			{
+				return false;
+			}
+			catch(IndexOutOfRangeException)
 			{
 				return false;
 			}
