@@ -15,10 +15,12 @@ namespace WelviTro
 			FluorStartIndex = 11;
 			TempCount = 6;
 			tokenCount = 18;
+			FluorCount = tokenCount - FluorStartIndex;
 
 			// Temp is reallocated because the base constructor sized it for ten readings. Fluor
-			// keeps the base size of eight.
+			// is reallocated to the readings that follow FluorStartIndex.
 			Temp = new float[TempCount];
+			Fluor = new float[FluorCount];
 			_blockNumber = blockNumber;
 			_mode = mode;
 		}
