@@ -32,11 +32,11 @@ namespace WelviTro
 
 			try
 			{
-				QueryResponse = tokens[0];
+				QueryResponse = tokens[0] + ",";
 				for (int i = 1; i < tokens.Count(); i++)
 				{
-					// With tokens a, b, c this builds "ab,c,". The last comma is then removed,
-					// giving "ab,c". The first two tokens are joined without a comma.
+					// With tokens a, b, c this builds "a,b,c,". The last comma is then removed,
+					// giving "a,b,c". Every token is followed by a comma.
 					QueryResponse += tokens[i] + ",";
 				}
                 if(QueryResponse.Contains(","))

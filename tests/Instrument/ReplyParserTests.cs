@@ -75,7 +75,7 @@ namespace Tests.Instrument
             Arrive(",BLOCKS:\"(A):8\",CYCLING:Yes,EXCITE:\"470\",DETECT:\"520\",CHAN:\r\nVER dropped\r\n");
             Assert.Equal(0, ver.Count());
             Assert.True(qry.ProcessNextRecdString());
-            Assert.StartsWith("QRYNAME:Stub,MODEL:S-1,VERSION:1.00,SERIAL:GS-1", qry.QueryResponse);
+            Assert.StartsWith("QRY,NAME:Stub,MODEL:S-1,VERSION:1.00,SERIAL:GS-1", qry.QueryResponse);
             Assert.Contains("CYCLING:Yes", qry.QueryResponse);
         }
     }
