@@ -41,8 +41,10 @@ namespace WelviTro
 			// values.
 			Reset();
 
-			// No token count is checked. A reply shorter than 16 tokens throws
-			// IndexOutOfRangeException, which these catch blocks do not handle.
+			// A reply with too few tokens for all readings is rejected.
+			if (tokens.Length < TempStartIndex + TempCount)
+				return false;
+
 			if (!extractBlock(tokens[0]))
 				return false;
 
