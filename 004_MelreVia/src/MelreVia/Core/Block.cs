@@ -440,6 +440,7 @@ namespace MelreVia.Core
             catch (Exception ex)
             {
                 _logger.Error(ex);
+                _blockStatus = eStatus.Failed;
             }
         }
 
