@@ -376,6 +376,7 @@ namespace MelreVia.Core
             catch (Exception ex)
             {
                 _logger.Error(ex);
+                throw;
             }
         }
 
