@@ -40,6 +40,7 @@ namespace GalreFen {
                      // After NAME found ignore the rest of the response
                      break;
                   }
+                  command.Append(c);
                } else {
                   if (command.Length > 0) {
                      if (DataReceived != null) {
