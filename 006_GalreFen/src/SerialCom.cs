@@ -65,7 +65,8 @@ namespace GalreFen {
                 // that moment, so one reply may arrive split across several chunks.
                 while (port.IsOpen && port.BytesToRead > 0) {
                     byte[] data = new byte[port.BytesToRead];
-                    port.Read(data, 0, data.Length);
+                    int count = port.Read(data, 0, data.Length);
+                    if (count < data.Length) Array.Resize(ref data, count);
                     Connected = true;
 
                     if (DataReceived != null) {
@@ -90,7 +91,8 @@ namespace GalreFen {
         }
 
         void port_DataReceived(object sender, SerialDataReceivedEventArgs e) {
-            CheckDataRecd();
+            // The port is already closed by CheckDataRecd; ConnectStatusChanged reports the loss.
+            try { CheckDataRecd(); } catch (Exception) { }
         }
 
         public void Connect() {
