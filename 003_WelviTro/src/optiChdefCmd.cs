@@ -25,7 +25,7 @@ namespace WelviTro
 		{
 			Error = ERROR.BAD_RECD_STRING;
 			// The token count is not checked. A reply with fewer than seven tokens throws
-			// IndexOutOfRangeException.
+			// IndexOutOfRangeException, which is caught below and rejects the reply.
 			if (!extractBlock(tokens[0]))
 				return false;
 
@@ -48,6 +48,10 @@ namespace WelviTro
 				return false;
 			}
 			catch (OverflowException)
+			{
+				return false;
+			}
+			catch (IndexOutOfRangeException)
 			{
 				return false;
 			}
