@@ -99,7 +99,7 @@ namespace Tests.TelvaVia
         [Fact]
         public void ResavedLogReadsProfileRecordsBack()
         {
-            // A re-save appends the profile records to the run's queue (ViewResultControl.3.cs InitProfileResult);
+            // A re-save appends the profile records to the run's queue (ViewResultControl.Results.cs InitProfileResult);
             // among them the sixteen well names (this run logged no well of its own), the notes and
             // the SNP records.
             var resaved = new ExptResults();
