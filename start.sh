@@ -19,4 +19,4 @@ pids+=($!)
 sleep 2
 # Mono's chart library is unimplemented: MONO_PATH puts the chart stand-in (stubs/Charting) first.
 LD_PRELOAD="$PWD/stubs/ptyshim/libptyshim.so" MONO_IOMAP=all MONO_PATH="$PWD/stubs/Charting/bin/Debug/net48" \
-    mono 002_MelreVia/bin/Debug/net48/MelreVia.exe
+    mono MelreVia/bin/Debug/net48/MelreVia.exe

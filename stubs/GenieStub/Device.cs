@@ -1,5 +1,5 @@
 // Stand-in for the instrument (not project code): reads the program's command lines from the pty
-// and answers them as the instrument does (replies as 003_WelviTro parses them; see
+// and answers them as the instrument does (replies as WelviTro parses them; see
 // ../shared/PROTOCOL.md). Runs are played by Run.cs.
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 // Stand-in for the instrument (not project code): a program that plays a Genie thermal cycler with
-// fluorescence reader on a pseudo-terminal, speaking the serial protocol that 006_GalreFen,
-// 003_WelviTro and 004_MelreVia implement, so their real code runs end to end without the device.
+// fluorescence reader on a pseudo-terminal, speaking the serial protocol that GalreFen,
+// WelviTro and MelreVia.Core implement, so their real code runs end to end without the device.
 // Run with mono; the program under test needs stubs/ptyshim (LD_PRELOAD) to open the pty.
 using System;
 using System.Globalization;

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests.Instrument
 {
     /// <summary>
-    /// The instrument jobs of part 004 against the stand-in. They share the serial ports, so they
+    /// The instrument jobs of MelreVia.Core against the stand-in. They share the serial ports, so they
     /// run one at a time with the other tests that use a display or the stand-in.
     /// </summary>
     [Collection("UI")]

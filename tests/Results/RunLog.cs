@@ -10,7 +10,7 @@ namespace Tests.Results
 {
     /// <summary>
     /// Run logs (.gen) written through the program's own logging, with the records a run queues
-    /// (004 Block.cs, MultiChannelBlock.cs): start, name, header lines, segments, wells, then per reading
+    /// (MelreVia.Core Block.cs, MultiChannelBlock.cs): start, name, header lines, segments, wells, then per reading
     /// a temperature record (a phase record first when the phase changes) and a fluorescence
     /// record. Block A, wells 1-8: a preheat, 20 min isothermal with readings every 15 s, then an
     /// anneal from 60 to 95 °C. Well w (0-6) amplifies with its midpoint at 6 + 1.5 w minutes and
