@@ -285,7 +285,7 @@ namespace MelreVia.Common_UIcontrols
                     option.RowIndex = index + EightWells;
                 else
                     option.RowIndex = index;
-                option.ColumnIndex = 0;
+                option.ColumnIndex = WellVisibleColumnNumber;
             }
             else
             {
@@ -300,7 +300,7 @@ namespace MelreVia.Common_UIcontrols
                 }
                 dgridBlockB.Rows[index - EightWells].Cells[WellVisibleColumnNumber].Value = wellvisible;
                 option.RowIndex = index;
-                option.ColumnIndex = 0;
+                option.ColumnIndex = WellVisibleColumnNumber;
             }
             Execute(option);
         }
@@ -847,9 +847,9 @@ namespace MelreVia.Common_UIcontrols
             if (e.RowIndex <= -1) return;
             result.RowIndex = e.RowIndex + index;
             result.ColumnIndex = e.ColumnIndex;
-            if (result.ColumnIndex == 0)
+            if (result.ColumnIndex == WellVisibleColumnNumber)
             {
-                var cell = (DataGridViewCheckBoxCell)block.Rows[block.CurrentRow.Index].Cells[0];
+                var cell = (DataGridViewCheckBoxCell)block.Rows[block.CurrentRow.Index].Cells[WellVisibleColumnNumber];
                 if (cell.Value == null)
                 {
                     cell.Value = false;
@@ -889,7 +889,7 @@ namespace MelreVia.Common_UIcontrols
             {
                 // The well is shown as visible only when IsEnabled is 1.
                 if (exptprofile.ProfileWellSettings[i + index] != null)
-                    block.Rows[i].Cells[0].Value = exptprofile.ProfileWellSettings[i + index].IsEnabled == 1;
+                    block.Rows[i].Cells[WellVisibleColumnNumber].Value = exptprofile.ProfileWellSettings[i + index].IsEnabled == 1;
 
                 if (exptprofile.ProfileWellSettings[i + index] != null)
                 {
@@ -946,9 +946,9 @@ namespace MelreVia.Common_UIcontrols
                 exptprofile.ProfileWellSettings[i].LineThickness = _blockLinethicknessIndex[i];
 
                 // 1 means enabled and 2 means disabled; an empty cell counts as disabled.
-                if (block.Rows[i - index].Cells[0].Value != null)
+                if (block.Rows[i - index].Cells[WellVisibleColumnNumber].Value != null)
                 {
-                    if ((bool)block.Rows[i - index].Cells[0].Value)
+                    if ((bool)block.Rows[i - index].Cells[WellVisibleColumnNumber].Value)
                         exptprofile.ProfileWellSettings[i].IsEnabled = 1;
                     else
                         exptprofile.ProfileWellSettings[i].IsEnabled = 2;
@@ -999,7 +999,7 @@ namespace MelreVia.Common_UIcontrols
             var setAll = chkbox.Checked;
             for (var i = 0; i < EightWells; i++)
             {
-                block.Rows[i].Cells[0].Value = setAll;
+                block.Rows[i].Cells[WellVisibleColumnNumber].Value = setAll;
             }
         }
         //Raise the well value changed event.
