@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace MelreVia.Modes.Result
 {
     /// <summary>
-    /// Verify control is used for displaying results for Verify Entity screen in Mapping section.
+    /// The result codes of an SNP call and the result names they show in the results table.
     /// </summary>
     public partial class ViewResultControl : UserControl
     {
@@ -12,114 +12,114 @@ namespace MelreVia.Modes.Result
 
         #region Message Enum
         /// <summary>
-        /// Enuminteration for dipslaying different type of messages
+        /// The result codes, 1 to 21
         /// </summary>
         public enum RESULTS
         {
             /// <summary>
-            /// Enum type set for total entities mapped
+            /// Result 1: the row shows ResultName1
             /// </summary>
-            EntitiesMapped = 1,
+            Result1 = 1,
             /// <summary>
-            /// Enum type set for total entities which cannot be mapped
+            /// Result 2: the row shows ResultName2
             /// </summary>
 
-            EntitiesNotMapped = 2,
+            Result2 = 2,
             /// <summary>
-            /// Enum type set for total tables mapped
+            /// Result 3: the row shows ResultName3
             /// </summary>
 
-            TablesMapped = 3,
+            Result3 = 3,
             /// <summary>
-            /// Enum type set for total tables not able to be mapped
+            /// Result 4: the row shows ResultName4
             /// </summary>
 
-            TablesNotMapped = 4,
+            Result4 = 4,
             /// <summary>
-            /// Enum type set for total fields mapped
+            /// Result 5: the row shows ResultName5
             /// </summary>
 
-            FieldsMapped = 5,
+            Result5 = 5,
             /// <summary>
-            /// Enum type set for total fields not able to be mapped
+            /// Result 6: the row shows ResultName6
             /// </summary>
 
-            FieldsNotMapped = 6,
+            Result6 = 6,
             /// <summary>
-            /// Enum type set for entity already disabled
+            /// Result 7: the row shows ResultName7
             /// </summary>
 
-            EntityAlreadyDisabled = 7,
+            Result7 = 7,
             /// <summary>
-            /// Enum type set for entity already enabled
+            /// Result 8: the row shows ResultName8
             /// </summary>
 
-            EntityAlreadyEnabled = 8,
+            Result8 = 8,
             /// <summary>
-            /// Enum type set for entity enabled successfully
+            /// Result 9: the row shows ResultName9
             /// </summary>
 
-            EntityEnabledSuccess = 9,
+            Result9 = 9,
             /// <summary>
-            /// Enum type set for entity dsiabled successfully
+            /// Result 10: the row shows ResultName10
             /// </summary>
 
-            EntityDisabledSuccess = 10,
+            Result10 = 10,
             /// <summary>
-            /// Enum type set for entity cannot be disabled  
+            /// Result 11: the row shows ResultName11
             /// </summary>
 
-            EntityDisabledFail = 11,
+            Result11 = 11,
             /// <summary>
-            /// Enum type set for entity cannot be enabled 
+            /// Result 12: the row shows ResultName12
             /// </summary>
 
-            EntityEnabledFail = 12,
+            Result12 = 12,
             /// <summary>
-            /// Enum type set for table already disabled
+            /// Result 13: the row shows ResultName13
             /// </summary>
 
-            TableAlreadyDisabled = 13,
+            Result13 = 13,
             /// <summary>
-            /// Enum type set for table already enabled
+            /// Result 14: the row shows ResultName14
             /// </summary>
 
-            TableAlreadyEnabled = 14,
+            Result14 = 14,
             /// <summary>
-            /// Enum type set for table enabled successfully
+            /// Result 15: the row shows ResultName15
             /// </summary>
 
-            TableEnabledSuccess = 15,
+            Result15 = 15,
             /// <summary>
-            /// Enum type set for table disabled successfully
+            /// Result 16: the row shows ResultName16
             /// </summary>
 
-            TableDisabledSuccess = 16,
+            Result16 = 16,
             /// <summary>
-            /// Enum type set for table cannot be disabled
+            /// Result 17: the row shows ResultName17
             /// </summary>
 
-            TableDisabledFail = 17,
+            Result17 = 17,
             /// <summary>
-            /// Enum type set for table cannot be enabled 
+            /// Result 18: the row shows ResultName18
             /// </summary>
 
-            TableEnabledFail = 18,
+            Result18 = 18,
             /// <summary>
-            /// Enum type set for field cannot be displayed
+            /// Result 19: the row shows ResultName19
             /// </summary>
 
-            FieldDisplayFail = 19,
+            Result19 = 19,
             /// <summary>
-            /// Enum type for table already mapped at different index
+            /// Result 20: the row shows ResultName20
             /// </summary>
 
-            TableAlreadyMapped = 20,
+            Result20 = 20,
             /// <summary>
-            /// Enum type for field already mapped at different index
+            /// Result 21: the row shows ResultName21
             /// </summary>
 
-            FieldAlreadyMapped = 21
+            Result21 = 21
         }
 
         #endregion
@@ -127,7 +127,7 @@ namespace MelreVia.Modes.Result
         #endregion
 
         /// <summary>
-        /// This method prints the result in case of entity verfication in mapping section
+        /// This method shows a result code's name in the result column of a row
         /// </summary>
         /// <param name="resultval">Value of the message</param>
         /// <param name="row">Result row</param>
@@ -138,7 +138,7 @@ namespace MelreVia.Modes.Result
             // on screen. The short argument is widened to int for each comparison. The enum values
             // are all distinct, so at most one branch runs even though the checks are separate ifs
             // rather than else-ifs.
-            if (resultval == (int)RESULTS.EntitiesMapped)
+            if (resultval == (int)RESULTS.Result1)
             {
                 // Every branch writes to column index 4 of the row. Moving or removing that grid
                 // column shifts every message into another column, or throws once index 4 no
@@ -146,119 +146,115 @@ namespace MelreVia.Modes.Result
                 // indexer.
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName1;
                 // Colour grouping by number: 1 to 4 are orange, 5 to 8 blue, 9 to 20 green and 21
-                // red. The colour follows the numeric range, not whether the outcome is a success
-                // or a failure.
+                // red.
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Orange;
             }
             // Each enum value N is paired with the ResultNameN property of the same number.
             // Renumbering or reordering the enum therefore shows a different message unless the
             // properties are renumbered to match.
-            if (resultval == (int)RESULTS.EntitiesNotMapped)
+            if (resultval == (int)RESULTS.Result2)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName2;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Orange;
 
             }
-            if (resultval == (int)RESULTS.TablesMapped)
+            if (resultval == (int)RESULTS.Result3)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName3;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Orange;
             }
-            if (resultval == (int)RESULTS.TablesNotMapped)
+            if (resultval == (int)RESULTS.Result4)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName4;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Orange;
             }
-            // From here through EntityAlreadyEnabled (8) the text is blue. Entity already disabled
-            // and entity already enabled share this colour with the field mapping counts.
-            if (resultval == (int)RESULTS.FieldsMapped)
+            // From here through Result8 the text is blue.
+            if (resultval == (int)RESULTS.Result5)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName5;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Blue;
             }
-            if (resultval == (int)RESULTS.FieldsNotMapped)
+            if (resultval == (int)RESULTS.Result6)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName6;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Blue;
             }
-            if (resultval == (int)RESULTS.EntityAlreadyDisabled)
+            if (resultval == (int)RESULTS.Result7)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName7;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Blue;
             }
-            if (resultval == (int)RESULTS.EntityAlreadyEnabled)
+            if (resultval == (int)RESULTS.Result8)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName8;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Blue;
             }
-            // Green starts here and runs through TableAlreadyMapped (20). It covers the success,
-            // fail and already-in-state outcomes alike, so colour alone does not tell the user
-            // which kind of outcome was shown.
-            if (resultval == (int)RESULTS.EntityEnabledSuccess)
+            // Green starts here and runs through Result20.
+            if (resultval == (int)RESULTS.Result9)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName9;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.EntityDisabledSuccess)
+            if (resultval == (int)RESULTS.Result10)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName10;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.EntityDisabledFail)
+            if (resultval == (int)RESULTS.Result11)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName11;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.EntityEnabledFail)
+            if (resultval == (int)RESULTS.Result12)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName12;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableAlreadyDisabled)
+            if (resultval == (int)RESULTS.Result13)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName13;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableAlreadyEnabled)
+            if (resultval == (int)RESULTS.Result14)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName14;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableEnabledSuccess)
+            if (resultval == (int)RESULTS.Result15)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName15;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableDisabledSuccess)
+            if (resultval == (int)RESULTS.Result16)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName16;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableDisabledFail)
+            if (resultval == (int)RESULTS.Result17)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName17;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.TableEnabledFail)
+            if (resultval == (int)RESULTS.Result18)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName18;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            if (resultval == (int)RESULTS.FieldDisplayFail)
+            if (resultval == (int)RESULTS.Result19)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName19;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            // TableAlreadyMapped stays green. Only the field counterpart below is shown in red.
-            if (resultval == (int)RESULTS.TableAlreadyMapped)
+            // Result20 stays green. Only Result21 below is shown in red.
+            if (resultval == (int)RESULTS.Result20)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName20;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Green;
             }
-            // FieldAlreadyMapped (21) is the highest value handled and the only red one. A new
+            // Result21 is the highest value handled and the only red one. A new
             // enum member added after it needs its own branch here, or its rows keep whatever the
             // cell already held.
-            if (resultval == (int)RESULTS.FieldAlreadyMapped)
+            if (resultval == (int)RESULTS.Result21)
             {
                 this.dgridResults.Rows[row].Cells[4].Value = this.ResultName21;
                 this.dgridResults.Rows[row].Cells[4].Style.ForeColor = System.Drawing.Color.Red;
