@@ -22,14 +22,14 @@ namespace TelvaVia.Classes
         private const int LoggingDelay = 3000;
 
         // Block and channel definitions
-        private const byte CylBlockA = (byte)80;
-        private const byte CylBlockB = (byte)81;
-        private const byte ChanBlockA = (byte)44;
-        private const byte ChanBlockB = (byte)45;
-        private const byte CytBlockA = (byte)48;
-        private const byte CytBlockB = (byte)49;
-        private const byte TempBlockA = (byte)52;
-        private const byte TempBlockB = (byte)53;
+        private const byte CylBlockA = 80;
+        private const byte CylBlockB = 81;
+        private const byte ChanBlockA = 44;
+        private const byte ChanBlockB = 45;
+        private const byte CytBlockA = 48;
+        private const byte CytBlockB = 49;
+        private const byte TempBlockA = 52;
+        private const byte TempBlockB = 53;
 
         #endregion
 
@@ -344,7 +344,7 @@ namespace TelvaVia.Classes
             // hi = 0x35 (53) gives 256 + 52 = 308 bytes.
             int upperHalf = low * 256;
             int lowerHalf = hi & 0xfc;    // get upper 6 bits
-            int recordLength = (int)(upperHalf + lowerHalf);
+            int recordLength = upperHalf + lowerHalf;
 
             if (structCode1 == 0xfe) // structure code1
             {
@@ -443,7 +443,7 @@ namespace TelvaVia.Classes
             byte hi = reader.ReadByte();
             int upperHalf = low * 256;
             int lowerHalf = hi & 0xfc;    // get upper 6 bits
-            int recordLength = (int)(upperHalf + lowerHalf);
+            int recordLength = upperHalf + lowerHalf;
 
             if (structCode1 == 0xfe) // structure code1
             {
@@ -491,7 +491,7 @@ namespace TelvaVia.Classes
             byte hi = reader.ReadByte();
             int upperHalf = low * 256;
             int lowerHalf = hi & 0xfc;    // get upper 6 bits
-            int recordLength = (int)(upperHalf + lowerHalf);
+            int recordLength = upperHalf + lowerHalf;
 
             // Taken after the 4-byte header, so it marks the start of the record body.
             long posBeforeRead = reader.ReadPosition();
