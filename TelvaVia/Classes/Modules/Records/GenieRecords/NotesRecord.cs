@@ -23,7 +23,7 @@ namespace TelvaVia.Classes.Modules.Records.GenieRecords
         /// <summary>
         /// Fixed payload size of the notes.
         /// </summary>
-        private const int NotesMaxSize = 2052;
+        private const int NotesMaxSize = 2048;
 
         /// <summary>
         /// Gets or sets the Notes.

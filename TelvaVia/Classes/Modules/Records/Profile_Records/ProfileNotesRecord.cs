@@ -23,9 +23,9 @@ namespace TelvaVia.Classes.Modules.Records.Profile_Records
 
         /// <summary>
         /// Fixed payload size for the 0xFD 0x6E form; the padding is this minus the UTF-8 byte
-        /// count of the notes, so notes longer than 2052 bytes give a negative padding.
+        /// count of the notes, so notes longer than 2048 bytes give a negative padding.
         /// </summary>
-        private const int NotesMaxSize = 2052;
+        private const int NotesMaxSize = 2048;
 
         /// <summary>
         /// Gets or sets the Notes for the profile.
