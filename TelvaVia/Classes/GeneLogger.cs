@@ -1096,9 +1096,9 @@ namespace TelvaVia.Classes
             _profileResults.ProfSegSettings.Measure = 0;
             _profileResults.ProfSegSettings.Period = 0;
             _profileResults.ProfSegSettings.Phase = 3;
-            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.IsothermalRampRate;
+            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.CyclingRampRate;
             _profileResults.ProfSegSettings.Segment = 1;
-            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.IsothermalTemperature;
+            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.CyclingT1Temperature;
             _profileResults.ProfSegSettings.Usage = "Amplification";
 
             writer.WriteBytes(_profileResults.ProfSegSettings.ToBytes(-1));
@@ -1119,9 +1119,9 @@ namespace TelvaVia.Classes
             _profileResults.ProfSegSettings.Measure = 0;
             _profileResults.ProfSegSettings.Period = 0;
             _profileResults.ProfSegSettings.Phase = 3;
-            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.IsothermalRampRate;
+            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.CyclingRampRate;
             _profileResults.ProfSegSettings.Segment = 2;
-            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.IsothermalTemperature;
+            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.CyclingT2Temperature;
             _profileResults.ProfSegSettings.Usage = "Amplification";
 
             writer.WriteBytes(_profileResults.ProfSegSettings.ToBytes(-1));
@@ -1142,9 +1142,9 @@ namespace TelvaVia.Classes
             _profileResults.ProfSegSettings.Measure = 1;
             _profileResults.ProfSegSettings.Period = 0;
             _profileResults.ProfSegSettings.Phase = 3;
-            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.IsothermalRampRate;
+            _profileResults.ProfSegSettings.Rate = _profileResults.AdvancedSettings.CyclingRampRate;
             _profileResults.ProfSegSettings.Segment = 3;
-            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.IsothermalTemperature;
+            _profileResults.ProfSegSettings.Temperature = _profileResults.ThermalProfileSettings.CyclingT3Temperature;
             _profileResults.ProfSegSettings.Usage = "Amplification";
 
             writer.WriteBytes(_profileResults.ProfSegSettings.ToBytes(-1));
