@@ -169,8 +169,7 @@ namespace MelreVia.Core
 		{
             // IndexOf must be greater than 0, so a reply that begins with "CHAN" is ignored. The
             // +5 skips "CHAN" and one separator character. Channels are taken until the first
-            // empty entry, and because the list is never cleared, calling this again adds
-            // duplicates.
+            // empty entry. The list is cleared only by Init, so each reply of one Init adds to it.
             if (instrumentInfoFromQryCommand != null && instrumentInfoFromQryCommand != string.Empty && instrumentInfoFromQryCommand.IndexOf("CHAN") > 0)
             {
                 var channelnumbers = instrumentInfoFromQryCommand.Substring(instrumentInfoFromQryCommand.IndexOf("CHAN")+5).Trim();
@@ -221,9 +220,13 @@ namespace MelreVia.Core
         /// <returns>Success flag for experiment initialize</returns>
         public bool Init(string port)
         {
-            // A fresh Service is created here, and Initialize relies on _srvc not being null.
+            // A fresh Service is created here, and Initialize relies on _srvc not being null. What
+            // the query reports is cleared, so a second Init reads it afresh.
             _blck = new Block[TotalBlocks];
             _srvc = new Service();
+            listofchannels.Clear();
+            numberofBlocks = 2;
+            bIsCycling = false;
             _srvc.OnProgressBarValueChanged += srvc_OnProgressBarValueChanged;
 
             if (Initialize(port))

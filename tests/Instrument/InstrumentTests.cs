@@ -147,6 +147,11 @@ namespace Tests.Instrument
                 Assert.NotEmpty(log.MultiChannelBlockATempRecordData);
                 Assert.Equal(new[] { 2, 3 }, log.MultiChannelBlockA.Select(c => (int)c.ChannelNumber).Distinct().OrderBy(c => c).ToArray());
                 genie.DisconnectPort();
+
+                // Connecting again lists the instrument's channels once.
+                Assert.True(genie.Init(device.Port));
+                Assert.Equal(new[] { "1", "2", "3", "4" }, genie.GetChannelDetails());
+                genie.DisconnectPort();
             }
         }
 
