@@ -4,7 +4,7 @@ namespace MelreVia.Modes.Genie
 {
     /// <summary>
     /// The experiment notes page of the profile screen. Notes is never null: the profile record
-    /// writes them with Encoding.UTF8.GetByteCount, which throws on null, and pads them to 2052
+    /// writes them with Encoding.UTF8.GetByteCount, which throws on null, and pads them to 2048
     /// bytes, so the box takes at most that many characters. Notes read from a file end in the
     /// zeros that pad them there; the box shows the text without them.
     /// </summary>
@@ -60,7 +60,7 @@ namespace MelreVia.Modes.Genie
             this.txtNotes.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtNotes.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNotes.Location = new System.Drawing.Point(10, 34);
-            this.txtNotes.MaxLength = 2052;
+            this.txtNotes.MaxLength = 2048;
             this.txtNotes.Multiline = true;
             this.txtNotes.Name = "txtNotes";
             this.txtNotes.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
